@@ -1,0 +1,227 @@
+using System;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Drawing;
+using System.Runtime.CompilerServices;
+using System.Windows.Forms;
+using VBExam.Properties;
+
+namespace VBExam
+{
+    /// <summary>
+    /// Candidate information screen offering start exam, fetch questions again, or exit.
+    /// </summary>
+    public class KaoShengInfo : BaseFrm
+    {
+        private IContainer components;
+        private PictureBox picStart;
+        private PictureBox picReLogin;
+        private Panel pnlStart;
+        private PictureBox picClose;
+        private PictureBox picTop;
+        private Panel pnlMain;
+        private Label lblTips;
+
+        [MethodImpl(MethodImplOptions.NoOptimization | MethodImplOptions.NoInlining)]
+        public KaoShengInfo()
+        {
+            this.InitializeComponent();
+            // User painting, all-in-WM_PAINT and double buffering together reduce flicker when the
+            // stretched background image is redrawn.
+            base.SetStyle(ControlStyles.UserPaint, true);
+            base.SetStyle(ControlStyles.AllPaintingInWmPaint, true);
+            base.SetStyle(ControlStyles.DoubleBuffer, true);
+        }
+
+        [MethodImpl(MethodImplOptions.NoOptimization | MethodImplOptions.NoInlining)]
+        private void btnRegain_Click(object sender, EventArgs e)
+        {
+            // The close state is set before Close so the base form's closing logic sees Close
+            // rather than Exit; the next form is shown afterwards.
+            base.isCloseFrm = BaseFrm.StateOfFormClose.Close;
+            base.Close();
+            new LoginFrm(true).Show();
+        }
+
+        [MethodImpl(MethodImplOptions.NoOptimization | MethodImplOptions.NoInlining)]
+        private void btnEnter_Click(object sender, EventArgs e)
+        {
+            base.isCloseFrm = BaseFrm.StateOfFormClose.Close;
+            base.Close();
+            new ExamInfo().Show();
+        }
+
+        [MethodImpl(MethodImplOptions.NoOptimization | MethodImplOptions.NoInlining)]
+        private void picStart_MouseDown(object sender, MouseEventArgs e)
+        {
+            this.picStart.Image = Resources.登录按钮B;
+        }
+
+        [MethodImpl(MethodImplOptions.NoOptimization | MethodImplOptions.NoInlining)]
+        private void picStart_MouseUp(object sender, MouseEventArgs e)
+        {
+            this.picStart.Image = Resources.登录按钮A;
+        }
+
+        /// <summary>
+        /// Swaps the start button image, not the re-login image, so pressing re-login also shows
+        /// the start button as pressed.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoOptimization | MethodImplOptions.NoInlining)]
+        private void picReLogin_MouseUp(object sender, MouseEventArgs e)
+        {
+            this.picStart.Image = Resources.登录按钮A;
+        }
+
+        [MethodImpl(MethodImplOptions.NoOptimization | MethodImplOptions.NoInlining)]
+        private void picReLogin_MouseDown(object sender, MouseEventArgs e)
+        {
+            this.picStart.Image = Resources.登录按钮B;
+        }
+
+        [MethodImpl(MethodImplOptions.NoOptimization | MethodImplOptions.NoInlining)]
+        private void KaoShengInfo_Load(object sender, EventArgs e)
+        {
+            this.SetPnlLocation();
+        }
+
+        [MethodImpl(MethodImplOptions.NoOptimization | MethodImplOptions.NoInlining)]
+        private void SetPnlLocation()
+        {
+            base.Location = new Point(0, 0);
+            // Fills the working area rather than the full screen, so the taskbar stays visible;
+            // the form is sized here, not maximised.
+            base.Size = new Size(SystemInformation.WorkingArea.Width, SystemInformation.WorkingArea.Height);
+            // Centres the main panel; with a 1920x1040 area and a 735x535 panel it sits at (592,
+            // 252). Negative offsets result if the area is smaller than the panel.
+            this.pnlMain.Location = new Point((base.Width - this.pnlMain.Width) / 2, (base.Height - this.pnlMain.Height) / 2);
+        }
+
+        [MethodImpl(MethodImplOptions.NoOptimization | MethodImplOptions.NoInlining)]
+        private void picClose_Click(object sender, EventArgs e)
+        {
+            // Exit, unlike the Close used by the other buttons, marks this as leaving the
+            // application.
+            base.isCloseFrm = BaseFrm.StateOfFormClose.Exit;
+            base.Close();
+        }
+
+        [MethodImpl(MethodImplOptions.NoOptimization | MethodImplOptions.NoInlining)]
+        private void pnlMain_Paint(object sender, PaintEventArgs e)
+        {
+        }
+
+        [DebuggerStepThrough,MethodImpl(MethodImplOptions.NoOptimization | MethodImplOptions.NoInlining), CompilerGenerated]
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (this.components != null))
+            {
+                this.components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        [MethodImpl(MethodImplOptions.NoOptimization | MethodImplOptions.NoInlining), DebuggerStepThrough]
+        private void InitializeComponent()
+        {
+            ComponentResourceManager manager = new ComponentResourceManager(typeof(KaoShengInfo));
+            this.picStart = new PictureBox();
+            this.picReLogin = new PictureBox();
+            this.pnlStart = new Panel();
+            this.picClose = new PictureBox();
+            this.picTop = new PictureBox();
+            this.pnlMain = new Panel();
+            this.lblTips = new Label();
+            ((ISupportInitialize) this.picStart).BeginInit();
+            ((ISupportInitialize) this.picReLogin).BeginInit();
+            this.pnlStart.SuspendLayout();
+            ((ISupportInitialize) this.picClose).BeginInit();
+            ((ISupportInitialize) this.picTop).BeginInit();
+            this.pnlMain.SuspendLayout();
+            base.SuspendLayout();
+            this.picStart.Cursor = Cursors.Hand;
+            this.picStart.Image = Resources.登录按钮A;
+            this.picStart.Location = new Point(0x93, 4);
+            this.picStart.Name = "picStart";
+            this.picStart.Size = new Size(140, 0x2f);
+            this.picStart.SizeMode = PictureBoxSizeMode.AutoSize;
+            this.picStart.TabIndex = 0;
+            this.picStart.TabStop = false;
+            this.picStart.Click += new EventHandler(this.btnEnter_Click);
+            this.picStart.MouseDown += new MouseEventHandler(this.picStart_MouseDown);
+            this.picStart.MouseUp += new MouseEventHandler(this.picStart_MouseUp);
+            this.picReLogin.Cursor = Cursors.Hand;
+            this.picReLogin.Image = Resources.重新接收题目;
+            this.picReLogin.Location = new Point(1, 4);
+            this.picReLogin.Name = "picReLogin";
+            this.picReLogin.Size = new Size(140, 0x2f);
+            this.picReLogin.SizeMode = PictureBoxSizeMode.AutoSize;
+            this.picReLogin.TabIndex = 0;
+            this.picReLogin.TabStop = false;
+            this.picReLogin.Click += new EventHandler(this.btnRegain_Click);
+            this.picReLogin.MouseDown += new MouseEventHandler(this.picReLogin_MouseDown);
+            this.picReLogin.MouseUp += new MouseEventHandler(this.picReLogin_MouseUp);
+            this.pnlStart.Controls.Add(this.picReLogin);
+            this.pnlStart.Controls.Add(this.picStart);
+            this.pnlStart.Location = new Point(250, 0x1b5);
+            this.pnlStart.Name = "pnlStart";
+            this.pnlStart.Size = new Size(290, 0x37);
+            this.pnlStart.TabIndex = 1;
+            this.picClose.Anchor = AnchorStyles.Top | AnchorStyles.Right;
+            this.picClose.BackColor = Color.Transparent;
+            this.picClose.Cursor = Cursors.Hand;
+            this.picClose.Image = Resources.X图标;
+            this.picClose.Location = new Point(0x3f2, 5);
+            this.picClose.Name = "picClose";
+            this.picClose.Size = new Size(140, 0x2f);
+            this.picClose.SizeMode = PictureBoxSizeMode.AutoSize;
+            this.picClose.TabIndex = 3;
+            this.picClose.TabStop = false;
+            this.picClose.Click += new EventHandler(this.picClose_Click);
+            this.picTop.Image = Resources.Top图标;
+            this.picTop.Location = new Point(0, 0);
+            this.picTop.Name = "picTop";
+            this.picTop.Size = new Size(270, 0x43);
+            this.picTop.SizeMode = PictureBoxSizeMode.AutoSize;
+            this.picTop.TabIndex = 4;
+            this.picTop.TabStop = false;
+            this.pnlMain.BackgroundImage = Resources.考生侧界面;
+            this.pnlMain.Controls.Add(this.lblTips);
+            this.pnlMain.Controls.Add(this.pnlStart);
+            this.pnlMain.Location = new Point(0x103, 0x49);
+            this.pnlMain.Name = "pnlMain";
+            this.pnlMain.Size = new Size(0x2df, 0x217);
+            this.pnlMain.TabIndex = 5;
+            this.pnlMain.Paint += new PaintEventHandler(this.pnlMain_Paint);
+            this.lblTips.AutoSize = true;
+            this.lblTips.Font = new Font("微软雅黑", 15.75f, FontStyle.Bold, GraphicsUnit.Point, 0x86);
+            this.lblTips.ForeColor = Color.FromArgb(40, 40, 40);
+            this.lblTips.Location = new Point(0x15a, 0xb7);
+            this.lblTips.Name = "lblTips";
+            this.lblTips.Size = new Size(0xca, 0x15);
+            this.lblTips.TabIndex = 2;
+            this.lblTips.Text = "lblTips";
+            base.AutoScaleDimensions = new SizeF(6f, 12f);
+            this.BackgroundImage = Resources.登录背景;
+            this.BackgroundImageLayout = ImageLayout.Stretch;
+            base.ClientSize = new Size(0x47e, 0x271);
+            base.Controls.Add(this.pnlMain);
+            base.Controls.Add(this.picTop);
+            base.Controls.Add(this.picClose);
+            base.Icon = (Icon) manager.GetObject("$this.Icon");
+            base.Name = "KaoShengInfo";
+            this.Text = "信息";
+            base.Load += new EventHandler(this.KaoShengInfo_Load);
+            ((ISupportInitialize) this.picStart).EndInit();
+            ((ISupportInitialize) this.picReLogin).EndInit();
+            this.pnlStart.ResumeLayout(false);
+            this.pnlStart.PerformLayout();
+            ((ISupportInitialize) this.picClose).EndInit();
+            ((ISupportInitialize) this.picTop).EndInit();
+            this.pnlMain.ResumeLayout(false);
+            this.pnlMain.PerformLayout();
+            base.ResumeLayout(false);
+            base.PerformLayout();
+        }
+    }
+}
