@@ -75,7 +75,7 @@ namespace VBExam
             this.InitializeComponent();
             // Marked Close rather than Exit so closing this notice is treated as an ordinary close
             // by the base form.
-            base.isCloseFrm = BaseFrm.StateOfFormClose.Close;
+            base.isCloseFrm = StateOfFormClose.Close;
             // These handlers subscribe to static events and are never removed, so the events keep
             // this form referenced after it closes.
             CloseFrm.CloseFrmEvent += delegate {

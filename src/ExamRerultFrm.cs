@@ -1,4 +1,4 @@
-using FENVEVIOUtility;
+using JFTUtility;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -328,7 +328,7 @@ namespace VBExam
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void ExamRerultFrm_Load(object e, EventArgs i)
 		{
-            FENVEVIOUtility.Hook.Instance().SetHook();
+            JFTUtility.Hook.Instance().SetHook();
             this.choiceQuestionBrowser.Navigate(Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(544));
 			this.choiceAnalysisBrowser.Navigate(Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(544));
 			this.operationQuestionBrowser.Navigate(Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(544));
@@ -383,7 +383,7 @@ namespace VBExam
 					return o.ResID == Comon.OperAnswer[i3].ResID;
 				});
 				listViewItem2.SubItems.Add(tiMuInfo.Score.ToString());
-				listViewItem2.SubItems.Add(Comon.ProblemTypeS.Find((SystemHelpLibrary.Model.FENVEVIO_ProblemType o) => {
+				listViewItem2.SubItems.Add(Comon.ProblemTypeS.Find((JFT_ProblemType o) => {
 					return o.Id == Comon.OperAnswer[i3].ProblemTypeId;
 				}).Name);
 				listViewItem2.Tag = Comon.OperAnswer[i3].ResID;
@@ -538,11 +538,11 @@ namespace VBExam
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void ApprasieLbl_Click(object e, EventArgs i)
 		{
-			FENVEVIOUtility.FileManage.DirectoryDeleted(Comon.Volume + Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(9456));
-			FENVEVIOUtility.FileManage.CreateDirectory(Comon.Volume + Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(9456));
-			FENVEVIOUtility.FileManage.UnRar(AppDomain.CurrentDomain.BaseDirectory + Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(472) + Comon.CurrentCourse.Sign + Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(486) + Comon.ExamNumber + Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(9490), Comon.Volume + Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(9456));
-			FENVEVIOUtility.FileManage.DeleteFileByExtension(Comon.Volume + Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(9456), Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(9514));
-			FENVEVIOUtility.FileManage.openFolder(Comon.Volume + Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(9456));
+			JFTUtility.FileManage.DirectoryDeleted(Comon.Volume + Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(9456));
+			JFTUtility.FileManage.CreateDirectory(Comon.Volume + Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(9456));
+			JFTUtility.FileManage.UnRar(AppDomain.CurrentDomain.BaseDirectory + Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(472) + Comon.CurrentCourse.Sign + Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(486) + Comon.ExamNumber + Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(9490), Comon.Volume + Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(9456));
+			JFTUtility.FileManage.DeleteFileByExtension(Comon.Volume + Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(9456), Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(9514));
+			JFTUtility.FileManage.openFolder(Comon.Volume + Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(9456));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -558,7 +558,7 @@ namespace VBExam
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ExamRerultFrm_FormClosed(object e, FormClosedEventArgs i)
         {
-            FENVEVIOUtility.Hook.Instance().UnHook();
+            JFTUtility.Hook.Instance().UnHook();
         }
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -38,7 +38,7 @@ namespace VBExam
         {
             // The close state is set before Close so the base form's closing logic sees Close
             // rather than Exit; the next form is shown afterwards.
-            base.isCloseFrm = BaseFrm.StateOfFormClose.Close;
+            base.isCloseFrm = StateOfFormClose.Close;
             base.Close();
             new LoginFrm(true).Show();
         }
@@ -46,7 +46,7 @@ namespace VBExam
         [MethodImpl(MethodImplOptions.NoOptimization | MethodImplOptions.NoInlining)]
         private void btnEnter_Click(object sender, EventArgs e)
         {
-            base.isCloseFrm = BaseFrm.StateOfFormClose.Close;
+            base.isCloseFrm = StateOfFormClose.Close;
             base.Close();
             new ExamInfo().Show();
         }
@@ -63,20 +63,16 @@ namespace VBExam
             this.picStart.Image = Resources.登录按钮A;
         }
 
-        /// <summary>
-        /// Swaps the start button image, not the re-login image, so pressing re-login also shows
-        /// the start button as pressed.
-        /// </summary>
         [MethodImpl(MethodImplOptions.NoOptimization | MethodImplOptions.NoInlining)]
         private void picReLogin_MouseUp(object sender, MouseEventArgs e)
         {
-            this.picStart.Image = Resources.登录按钮A;
+            this.picReLogin.Image = Resources.重新接收题目;
         }
 
         [MethodImpl(MethodImplOptions.NoOptimization | MethodImplOptions.NoInlining)]
         private void picReLogin_MouseDown(object sender, MouseEventArgs e)
         {
-            this.picStart.Image = Resources.登录按钮B;
+            this.picReLogin.Image = Resources.重新接收题目;
         }
 
         [MethodImpl(MethodImplOptions.NoOptimization | MethodImplOptions.NoInlining)]
@@ -102,7 +98,7 @@ namespace VBExam
         {
             // Exit, unlike the Close used by the other buttons, marks this as leaving the
             // application.
-            base.isCloseFrm = BaseFrm.StateOfFormClose.Exit;
+            base.isCloseFrm = StateOfFormClose.Exit;
             base.Close();
         }
 

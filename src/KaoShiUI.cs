@@ -7,8 +7,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using JFTUtility;
-using JFTUtility.JFTWords;
-using SystemControls.Common;
 using VBExam.Properties;
 using System.IO;
 using SystemHelpLibrary;
@@ -300,9 +298,9 @@ namespace VBExam
             //循环遍历所有的控件（按钮）
             foreach (var tc in this.Controls)
             {
-                // Only controls whose ToString contains "TopBtn" are recolored. The clicked one
-                // gets white on black and the rest white on transparent.
-                if (tc.ToString().Contains("TopBtn"))
+                // Only the section buttons (ExamBtn) are recolored. The clicked one gets black
+                // on white and the rest white on transparent.
+                if (tc is ExamBtn)
                 {
                     // 进行类型装换
                     var tempbtn = tc as ExamBtn;
@@ -597,7 +595,7 @@ namespace VBExam
         private void pMarkInfo_Click(object sender, EventArgs e)
         {
             var target = Comon.UserAnswer.Find(u => u.ProblemTypeId == currentProblemTypeId);
-            new BijiFrame(target.ResID.ToString()).ShowDialog();
+            new BijiFrm(target.ResID.ToString()).ShowDialog();
         }
         //查看知识点
         private void pTruPro_Click(object sender, EventArgs e)

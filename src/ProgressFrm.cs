@@ -43,7 +43,7 @@ namespace VBExam
                 // answered gives 20.
                 lblNoDTP.Text = "共有" + (ttcount - datcount).ToString() + "道题";
                 lblZTM.Text = "共有" + Comon.Target.Count.ToString() + "道题";
-                lblIsCommit.Text = "已答" + (ttcount - datcount).ToString() + "道题,是否要提交试卷？";
+                lblIsCommit.Text = "已答" + datcount.ToString() + "道题,是否要提交试卷？";
                 return;
             }
             else if (this.pos == 2)
@@ -65,7 +65,7 @@ namespace VBExam
             lblDDTP.Text = "共有" + datcount.ToString() + "道题";
             lblNoDTP.Text = "共有" + (ttcount - datcount).ToString() + "道题";
             lblZTM.Text = "共有" + Comon.Target.Count.ToString() + "道题";
-            lblIsCommit.Text = "已答" + (ttcount - datcount).ToString() + "道题,是否要提交试卷？";
+            lblIsCommit.Text = "已答" + datcount.ToString() + "道题,是否要提交试卷？";
         }
 
         #endregion
@@ -202,15 +202,15 @@ namespace VBExam
         #region 窗口卸载事件
         private void btnCancel_Click(object sender, EventArgs e)
         {
-            // The return button closes with OK and the commit button closes with Cancel, so
-            // callers must test the result with this mapping.
-            this.DialogResult = DialogResult.OK;
+            // The return button closes with Cancel, like the window's close box; only the commit
+            // button answers OK.
+            this.DialogResult = DialogResult.Cancel;
             this.Close();
         }
 
         private void btnCommit_Click(object sender, EventArgs e)
         {
-            this.DialogResult = DialogResult.Cancel;
+            this.DialogResult = DialogResult.OK;
             this.Close();
         }
         #endregion

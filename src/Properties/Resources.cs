@@ -437,6 +437,328 @@ Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(4832), resourceCulture);
 Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(4842), resourceCulture);
             return ((System.Drawing.Bitmap)(e));
         }
+        
+        internal static System.Drawing.Bitmap logo {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                object e = ResourceManager.GetObject("logo", resourceCulture);
+                return ((System.Drawing.Bitmap)(e));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap close {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                object e = ResourceManager.GetObject("close", resourceCulture);
+                return ((System.Drawing.Bitmap)(e));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap background {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                object e = ResourceManager.GetObject("background", resourceCulture);
+                return ((System.Drawing.Bitmap)(e));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap btnIcon {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                object e = ResourceManager.GetObject("btnIcon", resourceCulture);
+                return ((System.Drawing.Bitmap)(e));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap cardNotAnswered {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                object e = ResourceManager.GetObject("cardNotAnswered", resourceCulture);
+                return ((System.Drawing.Bitmap)(e));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap 登录按钮A {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                object e = ResourceManager.GetObject("登录按钮A", resourceCulture);
+                return ((System.Drawing.Bitmap)(e));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap 登录按钮B {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                object e = ResourceManager.GetObject("登录按钮B", resourceCulture);
+                return ((System.Drawing.Bitmap)(e));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap 重新接收题目 {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                object e = ResourceManager.GetObject("重新接收题目", resourceCulture);
+                return ((System.Drawing.Bitmap)(e));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap X图标 {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                object e = ResourceManager.GetObject("X图标", resourceCulture);
+                return ((System.Drawing.Bitmap)(e));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Top图标 {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                object e = ResourceManager.GetObject("Top图标", resourceCulture);
+                return ((System.Drawing.Bitmap)(e));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap 考生侧界面 {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                object e = ResourceManager.GetObject("考生侧界面", resourceCulture);
+                return ((System.Drawing.Bitmap)(e));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap 登录背景 {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                object e = ResourceManager.GetObject("登录背景", resourceCulture);
+                return ((System.Drawing.Bitmap)(e));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap btn_part1 {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                object e = ResourceManager.GetObject("btn_part1", resourceCulture);
+                return ((System.Drawing.Bitmap)(e));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap btn_part2 {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                object e = ResourceManager.GetObject("btn_part2", resourceCulture);
+                return ((System.Drawing.Bitmap)(e));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap btn_part3 {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                object e = ResourceManager.GetObject("btn_part3", resourceCulture);
+                return ((System.Drawing.Bitmap)(e));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap markNo {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                object e = ResourceManager.GetObject("markNo", resourceCulture);
+                return ((System.Drawing.Bitmap)(e));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap markOk {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                object e = ResourceManager.GetObject("markOk", resourceCulture);
+                return ((System.Drawing.Bitmap)(e));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap yls_uistatu_01 {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                object e = ResourceManager.GetObject("yls_uistatu_01", resourceCulture);
+                return ((System.Drawing.Bitmap)(e));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap yls_uistatu_02 {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                object e = ResourceManager.GetObject("yls_uistatu_02", resourceCulture);
+                return ((System.Drawing.Bitmap)(e));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap btn_bg {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                object e = ResourceManager.GetObject("btn_bg", resourceCulture);
+                return ((System.Drawing.Bitmap)(e));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap exam_bg {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                object e = ResourceManager.GetObject("exam_bg", resourceCulture);
+                return ((System.Drawing.Bitmap)(e));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap TypeImg {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                object e = ResourceManager.GetObject("TypeImg", resourceCulture);
+                return ((System.Drawing.Bitmap)(e));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap tpImg {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                object e = ResourceManager.GetObject("tpImg", resourceCulture);
+                return ((System.Drawing.Bitmap)(e));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap errortpImg {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                object e = ResourceManager.GetObject("errortpImg", resourceCulture);
+                return ((System.Drawing.Bitmap)(e));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap spImg {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                object e = ResourceManager.GetObject("spImg", resourceCulture);
+                return ((System.Drawing.Bitmap)(e));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap NoAnswer {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                object e = ResourceManager.GetObject("NoAnswer", resourceCulture);
+                return ((System.Drawing.Bitmap)(e));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap HaveAnswer {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                object e = ResourceManager.GetObject("HaveAnswer", resourceCulture);
+                return ((System.Drawing.Bitmap)(e));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Error {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                object e = ResourceManager.GetObject("Error", resourceCulture);
+                return ((System.Drawing.Bitmap)(e));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap NoAnswerFine {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                object e = ResourceManager.GetObject("NoAnswerFine", resourceCulture);
+                return ((System.Drawing.Bitmap)(e));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap ProgressTitle {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                object e = ResourceManager.GetObject("ProgressTitle", resourceCulture);
+                return ((System.Drawing.Bitmap)(e));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap InfoBar {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                object e = ResourceManager.GetObject("InfoBar", resourceCulture);
+                return ((System.Drawing.Bitmap)(e));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap ButtonBack {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get {
+                object e = ResourceManager.GetObject("ButtonBack", resourceCulture);
+                return ((System.Drawing.Bitmap)(e));
+            }
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal static System.Drawing.Bitmap GetOkImage() {
+            object e = ResourceManager.GetObject("GetOkImage", resourceCulture);
+            return ((System.Drawing.Bitmap)(e));
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal static System.Drawing.Bitmap GetOkDownImage() {
+            object e = ResourceManager.GetObject("GetOkDownImage", resourceCulture);
+            return ((System.Drawing.Bitmap)(e));
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal static System.Drawing.Bitmap GetQuitImage() {
+            object e = ResourceManager.GetObject("GetQuitImage", resourceCulture);
+            return ((System.Drawing.Bitmap)(e));
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal static System.Drawing.Bitmap GetQuitDownImage() {
+            object e = ResourceManager.GetObject("GetQuitDownImage", resourceCulture);
+            return ((System.Drawing.Bitmap)(e));
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal static System.Drawing.Bitmap GetTitleImage() {
+            object e = ResourceManager.GetObject("GetTitleImage", resourceCulture);
+            return ((System.Drawing.Bitmap)(e));
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal static System.Drawing.Bitmap GetLoginPanelImage() {
+            object e = ResourceManager.GetObject("GetLoginPanelImage", resourceCulture);
+            return ((System.Drawing.Bitmap)(e));
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal static System.Drawing.Bitmap GetBackgroundImage() {
+            object e = ResourceManager.GetObject("GetBackgroundImage", resourceCulture);
+            return ((System.Drawing.Bitmap)(e));
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal static System.Drawing.Bitmap lEHImF39bZ() {
+            object e = ResourceManager.GetObject("lEHImF39bZ", resourceCulture);
+            return ((System.Drawing.Bitmap)(e));
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal static System.Drawing.Bitmap vvSsETpis1() {
+            object e = ResourceManager.GetObject("vvSsETpis1", resourceCulture);
+            return ((System.Drawing.Bitmap)(e));
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal static System.Drawing.Bitmap EFXsnornwQ() {
+            object e = ResourceManager.GetObject("EFXsnornwQ", resourceCulture);
+            return ((System.Drawing.Bitmap)(e));
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal static System.Drawing.Bitmap h2wI5sbBxc() {
+            object e = ResourceManager.GetObject("h2wI5sbBxc", resourceCulture);
+            return ((System.Drawing.Bitmap)(e));
+        }
     }
 }
 
