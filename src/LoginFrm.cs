@@ -201,6 +201,7 @@ namespace VBExam
             foshefen = new Timer();
             InitializeComponent();
             fromBack = bBack;
+            foshefen.Tick += foshefen_Tick;
             SetStyle(ControlStyles.UserPaint, true);
             SetStyle(ControlStyles.AllPaintingInWmPaint, true);
             SetStyle(ControlStyles.DoubleBuffer, true);

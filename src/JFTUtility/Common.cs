@@ -50,7 +50,22 @@ namespace JFTUtility
         /// </summary>
         public static void RunIE(string url)
         {
-            Process.Start(url);
+            ShellOpen(url);
+        }
+
+        /// <summary>
+        /// 用系统的默认程序打开网址或文件夹。Mono 不能这样打开文件夹和网址，Linux 上交给 xdg-open。
+        /// </summary>
+        internal static void ShellOpen(string target)
+        {
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+            {
+                Process.Start("xdg-open", "\"" + target + "\"");
+            }
+            else
+            {
+                Process.Start(target);
+            }
         }
     }
 }

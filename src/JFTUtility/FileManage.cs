@@ -1,5 +1,4 @@
 using System;
-using System.Diagnostics;
 using System.IO;
 using System.Text;
 using IniParser;
@@ -56,7 +55,7 @@ namespace JFTUtility
         /// </summary>
         public static void openFolder(string path)
         {
-            Process.Start(path);
+            Common.ShellOpen(path);
         }
 
         /// <summary>
