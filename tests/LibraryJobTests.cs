@@ -75,6 +75,7 @@ namespace VBExam.Tests
             File.WriteAllText(Path.Combine(source, "paper", "01standard.xml"), "<paper />");
             File.WriteAllText(Path.Combine(source, "account.txt"), "账簿");
             File.Delete(archive);
+            FileManage.DirectoryDeleted(paper);
             ZipFile.CreateFromDirectory(source, archive);
             Directory.CreateDirectory(student);
             File.WriteAllText(Path.Combine(student, "earlier.txt"), "");

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -164,6 +165,17 @@ namespace VBExam.Tests
                 Application.DoEvents();
                 Thread.Sleep(10);
             }
+        }
+
+        /// <summary>
+        /// Whether an image shows the program's resource of that name (each call of a resource
+        /// gives a new Bitmap, so they are told apart by their colour).
+        /// </summary>
+        public static bool Looks(Image image, string resource)
+        {
+            Bitmap expected = (Bitmap)typeof(LoginFrm).Assembly.GetType("VBExam.Properties.Resources")
+                .GetProperty(resource, BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            return ((Bitmap)image).GetPixel(0, 0) == expected.GetPixel(0, 0);
         }
 
         public static Form Open(string name)
