@@ -13,7 +13,7 @@ namespace VBExam
         public string Create(DataRow row, int position, string isCollected)
         {
             return Page(row["Title"].ToString()
-                + "<p><span id=\"choice\" style=\"cursor:pointer;background-position:<I" + isCollected + "&;\">" + position + "</span>"
+                + "<p><span id=\"choice\" style=\"cursor:pointer;background-image:url(<I" + isCollected + "&)\">" + position + "</span>"
                 + " <span id=\"lbSunmit\" style=\"cursor:pointer\">交  卷</span></p>");
         }
 
