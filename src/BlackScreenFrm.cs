@@ -76,13 +76,19 @@ namespace VBExam
             // Marked Close rather than Exit so closing this notice is treated as an ordinary close
             // by the base form.
             base.isCloseFrm = StateOfFormClose.Close;
-            // These handlers subscribe to static events and are never removed, so the events keep
-            // this form referenced after it closes.
-            CloseFrm.CloseFrmEvent += delegate {
+            // These handlers subscribe to static events and are removed when the form is
+            // disposed, so the events do not keep a closed notice.
+            CloseFrm.CloseFrmEventHandler close = delegate {
                 base.Close();
             };
-            SetFrmText.SetLabelEvent += delegate (string txt) {
+            SetFrmText.SetLabelEventHandler setText = delegate (string txt) {
                 this.lblOpenedFrm.Text = txt;
+            };
+            CloseFrm.CloseFrmEvent += close;
+            SetFrmText.SetLabelEvent += setText;
+            base.Disposed += delegate {
+                CloseFrm.CloseFrmEvent -= close;
+                SetFrmText.SetLabelEvent -= setText;
             };
         }
 

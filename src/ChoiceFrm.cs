@@ -71,8 +71,9 @@ namespace VBExam
                 this.wbChoice.Document.Write(new Htmls().GroupTitelChioce(rows[0]));
                 this.wbChoice.Refresh();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show("题目加载失败：" + ex.Message, "提示");
             }
             foreach (RadioButton rb in this.pnlOptions.Controls)
             {

@@ -413,6 +413,7 @@ namespace VBExam
 			SystemHelpLibrary.Model.FENVEVIO_ExamLog fenveVio_ExamLog = new SystemHelpLibrary.Model.FENVEVIO_ExamLog();
 			string text = Comon.UserAnswer[0].ResID;
 			string text2 = Comon.UserAnswer[0].Answers;
+			fenveVio_ExamLog.Name = Comon.ExamNumber;
 			fenveVio_ExamLog.ExamNumber = Comon.ExamNumber;
 			for (int i2 = 1; i2 < Comon.UserAnswer.Count; i2++)
 			{
@@ -502,8 +503,9 @@ namespace VBExam
 				this.choiceAnalysisBrowser.Document.Write(value2);
 				this.choiceAnalysisBrowser.Refresh();
 			}
-			catch (Exception)
+			catch (Exception ex)
 			{
+				MessageBox.Show("题目加载失败：" + ex.Message, "提示");
 			}
 		}
 
@@ -530,8 +532,9 @@ namespace VBExam
 				this.operationResultBrowser.Document.Write(text);
 				this.operationResultBrowser.Refresh();
 			}
-			catch (Exception)
+			catch (Exception ex)
 			{
+				MessageBox.Show("题目加载失败：" + ex.Message, "提示");
 			}
 		}
 

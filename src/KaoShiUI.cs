@@ -554,8 +554,9 @@ namespace VBExam
                     }
 
                 }
-                catch
+                catch (Exception ex)
                 {
+                    MessageBox.Show("启动考证软件失败：" + ex.Message, "提示");
                 }
 
             }

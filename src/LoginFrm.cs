@@ -44,6 +44,10 @@ namespace VBExam
             {
                 this.components.Dispose();
             }
+            if (disposing)
+            {
+                this.foshefen.Dispose();
+            }
             base.Dispose(disposing);
         }
 

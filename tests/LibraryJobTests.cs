@@ -163,6 +163,8 @@ namespace VBExam.Tests
                 new TiMuInfo { ResID = "101", Answers = "B", Score = 2 }
             };
             ExamRerultFrm results = new ExamRerultFrm(new SystemHelpLibrary.BLL.JFT_Problem().GetProblem("select * from JFT_Problem where ProblemTypeId=1"));
+            // Under Mono the first question's page cannot be written, and the results say so.
+            Ui.Answer(Ui.IsMessageBox, box => box.Close());
             results.Show();
             Ui.Raise(Ui.Find<PictureBox>(results, EncryptUtility.nIPqcTklnu(5822)));
 

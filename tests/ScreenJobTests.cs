@@ -58,6 +58,8 @@ namespace VBExam.Tests
             KaoShiUI ui = OpenExamWindow(false);
             Form tip = Ui.Open("TipFrm");
             Label next = Ui.Find<Label>(ui, "lblNext");
+            // Under Mono the choice part's page cannot be written, and it says so.
+            Ui.Answer(Ui.IsMessageBox, box => box.Close());
             Ui.Raise(next);
             Form choice = Ui.Open("ChoiceFrm");
             Assert.True(choice.Visible);
@@ -120,6 +122,9 @@ namespace VBExam.Tests
         public void ChoicePartRecordsAnswersAndSubmitsToTheResults()
         {
             KaoShiUI ui = OpenExamWindow(false);
+            // Under Mono no question page can be written: opening, moving to the second question
+            // and both lists of the results say so.
+            Ui.Answer(Ui.IsMessageBox, box => box.Close(), 4);
             Ui.Raise(Ui.Find<Label>(ui, "lblNext"));
             ChoiceFrm choice = (ChoiceFrm)Ui.Open("ChoiceFrm");
             List<BtnCard> cards = Ui.Find<FlowLayoutPanel>(choice, "pnlCard").Controls.Cast<BtnCard>().ToList();

@@ -131,10 +131,11 @@ namespace VBExam.Tests
         }
 
         /// <summary>
-        /// Answers the next window that opens and matches (a modal dialog or a message box) from a
-        /// timer, since the call that shows it does not return until it is closed.
+        /// Answers the next windows that open and match (a modal dialog or a message box), as many
+        /// as times says, from a timer, since the call that shows one does not return until it is
+        /// closed.
         /// </summary>
-        public static void Answer(Func<Form, bool> match, Action<Form> action)
+        public static void Answer(Func<Form, bool> match, Action<Form> action, int times = 1)
         {
             System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
             timer.Tick += delegate
@@ -143,7 +144,10 @@ namespace VBExam.Tests
                 {
                     if (form.Visible && match(form))
                     {
-                        timer.Dispose();
+                        if (--times == 0)
+                        {
+                            timer.Dispose();
+                        }
                         action(form);
                         return;
                     }
