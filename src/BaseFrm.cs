@@ -1,5 +1,4 @@
 using System.Drawing;
-using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using globalUtility;
 
@@ -17,13 +16,11 @@ namespace VBExam
 
         private bool bMoving;
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public BaseFrm()
         {
             InitializeComponent();
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual void BaseFrm_MouseDown(object sender, MouseEventArgs e)
         {
             // Only a press in the top 140 pixels starts a drag, so clicks on lower controls and
@@ -40,7 +37,6 @@ namespace VBExam
             }
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public void BaseFrm_MouseMove(object sender, MouseEventArgs e)
         {
             // Without a left press in the drag area, moving the mouse does nothing.
@@ -52,7 +48,6 @@ namespace VBExam
             }
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public void BaseFrm_MouseUp(object sender, MouseEventArgs e)
         {
             if (bMoving)
@@ -61,7 +56,6 @@ namespace VBExam
             }
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void BaseFrm_FormClosing(object sender, FormClosingEventArgs e)
         {
             switch (isCloseFrm)

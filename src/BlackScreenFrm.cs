@@ -3,7 +3,6 @@ using System;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Drawing;
-using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
 namespace VBExam
@@ -15,7 +14,7 @@ namespace VBExam
         private Panel pnlTips;
         private Label lblOpenedFrm;
 
-        [CompilerGenerated,DebuggerNonUserCode]
+        [DebuggerNonUserCode]
         protected override void Dispose(bool disposing)
         {
             if (disposing && (this.components != null))
@@ -25,7 +24,7 @@ namespace VBExam
             base.Dispose(disposing);
         }
 
-        [DebuggerStepThrough,MethodImpl(MethodImplOptions.NoOptimization | MethodImplOptions.NoInlining)]
+        [DebuggerStepThrough]
         private void InitializeComponent()
         {
             ComponentResourceManager manager = new ComponentResourceManager(typeof(BlackScreenFrm));

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Drawing;
-using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using VBExam.Properties;
 
@@ -31,7 +30,7 @@ namespace VBExam
             }
         }
 
-        [CompilerGenerated,DebuggerNonUserCode]
+        [DebuggerNonUserCode]
         protected override void Dispose(bool disposing)
         {
             if (disposing && (this.components != null))
@@ -41,7 +40,7 @@ namespace VBExam
             base.Dispose(disposing);
         }
 
-        [MethodImpl(MethodImplOptions.NoOptimization | MethodImplOptions.NoInlining), DebuggerStepThrough]
+        [DebuggerStepThrough]
         private void InitializeComponent()
         {
             this.lblBtn = new Label();

@@ -5,7 +5,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Reflection;
-using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using SystemHelpLibrary.BLL;
 using SystemHelpLibrary.Model;
@@ -15,7 +14,6 @@ namespace VBExam
 {
     public class ExamRerultFrm : BaseFrm
     {
-        [MethodImpl(MethodImplOptions.NoInlining)]
         protected override void Dispose(bool disposing)
         {
             bool flag = disposing && this.components != null;
@@ -25,7 +23,6 @@ namespace VBExam
             }
             base.Dispose(disposing);
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void InitializeComponent()
         {
             ComponentResourceManager componentResourceManager = new ComponentResourceManager(typeof(ExamRerultFrm));
@@ -316,7 +313,6 @@ namespace VBExam
             base.ResumeLayout(false);
             base.PerformLayout();
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		public ExamRerultFrm(DataTable dt)
 		{
 			this.remoteResourcePath = Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(8420) + ServerInfo.IP + Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(8438) + Comon.CurrentCourse.Sign + Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(8466);
@@ -325,7 +321,6 @@ namespace VBExam
 			this.questionTable = dt;
 		}
 
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void ExamRerultFrm_Load(object e, EventArgs i)
 		{
             JFTUtility.Hook.Instance().SetHook();
@@ -402,12 +397,10 @@ namespace VBExam
         }
 
 
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void ExamRerultFrm_Shown(object e, EventArgs i)	{
 			CloseFrm.OnCloseFrm();
 		}
 
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void ClosePB_Click(object e, EventArgs i)
 		{
 			SystemHelpLibrary.Model.FENVEVIO_ExamLog fenveVio_ExamLog = new SystemHelpLibrary.Model.FENVEVIO_ExamLog();
@@ -437,7 +430,6 @@ namespace VBExam
             Close();
 		}
 
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private ExamRerultFrm.OperationResult GetOperationResult(int e)
 		{
 			ExamRerultFrm.OperationResult result = default(ExamRerultFrm.OperationResult);
@@ -486,7 +478,6 @@ namespace VBExam
             }
 			return result;
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void choiceListView_ItemSelectionChanged(object e, ListViewItemSelectionChangedEventArgs i)
 		{
 			if (!i.IsSelected)
@@ -509,7 +500,6 @@ namespace VBExam
 			}
 		}
 
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void operationListView_ItemSelectionChanged(object e, ListViewItemSelectionChangedEventArgs i)	{
 			if (!i.IsSelected)
 			{
@@ -538,7 +528,6 @@ namespace VBExam
 			}
 		}
 
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void ApprasieLbl_Click(object e, EventArgs i)
 		{
 			JFTUtility.FileManage.DirectoryDeleted(Comon.Volume + Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(9456));
@@ -548,29 +537,24 @@ namespace VBExam
 			JFTUtility.FileManage.openFolder(Comon.Volume + Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(9456));
 		}
 
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void ClosePB_MouseDown(object e, MouseEventArgs i)
 		{
 		}
 
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void ClosePB_MouseUp(object e, MouseEventArgs i)
 		{
 		}
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void ExamRerultFrm_FormClosed(object e, FormClosedEventArgs i)
         {
             JFTUtility.Hook.Instance().UnHook();
         }
 
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void ApprasieLbl_MouseLeave(object e, EventArgs i)
 		{
 			this.ApprasieLbl.ForeColor = Color.White;
 		}
 
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void ApprasieLbl_MouseMove(object e, MouseEventArgs i)
 		{
 			this.ApprasieLbl.ForeColor = Color.Red;

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Drawing;
-using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using VBExam.Properties;
 
@@ -22,7 +21,6 @@ namespace VBExam
         private Panel pnlMain;
         private Label lblTips;
 
-        [MethodImpl(MethodImplOptions.NoOptimization | MethodImplOptions.NoInlining)]
         public KaoShengInfo()
         {
             this.InitializeComponent();
@@ -33,7 +31,6 @@ namespace VBExam
             base.SetStyle(ControlStyles.DoubleBuffer, true);
         }
 
-        [MethodImpl(MethodImplOptions.NoOptimization | MethodImplOptions.NoInlining)]
         private void btnRegain_Click(object sender, EventArgs e)
         {
             // The close state is set before Close so the base form's closing logic sees Close
@@ -43,7 +40,6 @@ namespace VBExam
             new LoginFrm(true).Show();
         }
 
-        [MethodImpl(MethodImplOptions.NoOptimization | MethodImplOptions.NoInlining)]
         private void btnEnter_Click(object sender, EventArgs e)
         {
             base.isCloseFrm = StateOfFormClose.Close;
@@ -51,37 +47,31 @@ namespace VBExam
             new ExamInfo().Show();
         }
 
-        [MethodImpl(MethodImplOptions.NoOptimization | MethodImplOptions.NoInlining)]
         private void picStart_MouseDown(object sender, MouseEventArgs e)
         {
             this.picStart.Image = Resources.登录按钮B;
         }
 
-        [MethodImpl(MethodImplOptions.NoOptimization | MethodImplOptions.NoInlining)]
         private void picStart_MouseUp(object sender, MouseEventArgs e)
         {
             this.picStart.Image = Resources.登录按钮A;
         }
 
-        [MethodImpl(MethodImplOptions.NoOptimization | MethodImplOptions.NoInlining)]
         private void picReLogin_MouseUp(object sender, MouseEventArgs e)
         {
             this.picReLogin.Image = Resources.重新接收题目;
         }
 
-        [MethodImpl(MethodImplOptions.NoOptimization | MethodImplOptions.NoInlining)]
         private void picReLogin_MouseDown(object sender, MouseEventArgs e)
         {
             this.picReLogin.Image = Resources.重新接收题目;
         }
 
-        [MethodImpl(MethodImplOptions.NoOptimization | MethodImplOptions.NoInlining)]
         private void KaoShengInfo_Load(object sender, EventArgs e)
         {
             this.SetPnlLocation();
         }
 
-        [MethodImpl(MethodImplOptions.NoOptimization | MethodImplOptions.NoInlining)]
         private void SetPnlLocation()
         {
             base.Location = new Point(0, 0);
@@ -93,7 +83,6 @@ namespace VBExam
             this.pnlMain.Location = new Point((base.Width - this.pnlMain.Width) / 2, (base.Height - this.pnlMain.Height) / 2);
         }
 
-        [MethodImpl(MethodImplOptions.NoOptimization | MethodImplOptions.NoInlining)]
         private void picClose_Click(object sender, EventArgs e)
         {
             // Exit, unlike the Close used by the other buttons, marks this as leaving the
@@ -102,12 +91,11 @@ namespace VBExam
             base.Close();
         }
 
-        [MethodImpl(MethodImplOptions.NoOptimization | MethodImplOptions.NoInlining)]
         private void pnlMain_Paint(object sender, PaintEventArgs e)
         {
         }
 
-        [DebuggerStepThrough,MethodImpl(MethodImplOptions.NoOptimization | MethodImplOptions.NoInlining), CompilerGenerated]
+        [DebuggerStepThrough]
         protected override void Dispose(bool disposing)
         {
             if (disposing && (this.components != null))
@@ -117,7 +105,7 @@ namespace VBExam
             base.Dispose(disposing);
         }
 
-        [MethodImpl(MethodImplOptions.NoOptimization | MethodImplOptions.NoInlining), DebuggerStepThrough]
+        [DebuggerStepThrough]
         private void InitializeComponent()
         {
             ComponentResourceManager manager = new ComponentResourceManager(typeof(KaoShengInfo));

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.IO;
-using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using globalUtility;
 using JFTUtility;
@@ -37,7 +36,6 @@ namespace VBExam
 
         private Timer foshefen;
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         protected override void Dispose(bool disposing)
         {
             if (disposing && this.components != null)
@@ -51,7 +49,6 @@ namespace VBExam
             base.Dispose(disposing);
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void InitializeComponent()
         {
             ComponentResourceManager resources = new ComponentResourceManager(typeof(LoginFrm));
@@ -156,7 +153,6 @@ namespace VBExam
             PerformLayout();
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public LoginFrm(string ExamNumber, string Sign, bool IsActived, string Paras, Form MainFrm)
         {
             // Paras is cleared before the caller's value arrives, so a failure part way through
@@ -196,7 +192,6 @@ namespace VBExam
             SetStyle(ControlStyles.DoubleBuffer, true);
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public LoginFrm(bool bBack)
         {
             // This constructor sets none of the Comon fields, so it relies on them having been
@@ -211,7 +206,6 @@ namespace VBExam
             SetStyle(ControlStyles.DoubleBuffer, true);
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void LoginFrm_Load(object sender, EventArgs e)
         {
             foshefen.Start();
@@ -226,7 +220,6 @@ namespace VBExam
             txtPsw.SelectionLength = 0;
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void MainPageAdaptor()
         {
             base.Location = new Point(0, 0);
@@ -236,7 +229,6 @@ namespace VBExam
             panel1.Location = new Point((base.Width - panel1.Width) / 2, (base.Height - panel1.Height) / 2);
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void picOk_Click(object sender, EventArgs e)
         {
             if (txtPsw.Text == EncryptUtility.nIPqcTklnu(104))
@@ -259,38 +251,32 @@ namespace VBExam
             txtPsw.Text = EncryptUtility.nIPqcTklnu(104);
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void picQuit_Click(object sender, EventArgs e)
         {
             base.isCloseFrm = StateOfFormClose.Exit;
             Close();
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void picQuit_MouseDown(object sender, MouseEventArgs e)
         {
             picQuit.Image = Resources.GetQuitDownImage();
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void picQuit_MouseUp(object sender, MouseEventArgs e)
         {
             picQuit.Image = Resources.GetQuitImage();
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void picOk_MouseDown(object sender, MouseEventArgs e)
         {
             picOk.Image = Resources.GetOkDownImage();
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void picOk_MouseUp(object sender, MouseEventArgs e)
         {
             picOk.Image = Resources.GetOkImage();
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void foshefen_Tick(object sender, EventArgs e)
         {
             // Stopped first so the unpacking runs only once, even though the timer has a 10 ms

@@ -6,7 +6,6 @@ namespace VBExam.Properties {
     using System.Diagnostics;
     using System.Globalization;
     using System.Resources;
-    using System.Runtime.CompilerServices;
     
     
     [GeneratedCode("System.Resources.Tools.StronglyTypedResourceBuilder", "2.0.0.0")]
@@ -17,14 +16,12 @@ namespace VBExam.Properties {
         
         private static CultureInfo resourceCulture;
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal Resources() {
             K5UcM4Dh73URgr1Vh8.XYPp2n5kwSlTwhdUKw.qxgue2WzjUObw();
         }
         
         [EditorBrowsable(EditorBrowsableState.Advanced)]
         internal static ResourceManager ResourceManager {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 if (object.ReferenceEquals(resourceMan, null)) {
                     ResourceManager e = new ResourceManager("VBExam.Properties.Resources", typeof(Resources).Assembly);
@@ -36,402 +33,344 @@ namespace VBExam.Properties {
         
         [EditorBrowsable(EditorBrowsableState.Advanced)]
         internal static CultureInfo Culture {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 return resourceCulture;
             }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set {
                 resourceCulture = value;
             }
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap GetImage01() {
             object e = ResourceManager.GetObject(
 Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(3936), resourceCulture);
             return ((System.Drawing.Bitmap)(e));
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap GetImage02() {
             object e = ResourceManager.GetObject(
 Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(3956), resourceCulture);
             return ((System.Drawing.Bitmap)(e));
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap GetImage03() {
             object e = ResourceManager.GetObject(
 Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(3962), resourceCulture);
             return ((System.Drawing.Bitmap)(e));
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap GetImage04() {
             object e = ResourceManager.GetObject(
 Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(3974), resourceCulture);
             return ((System.Drawing.Bitmap)(e));
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap GetImage05() {
             object e = ResourceManager.GetObject(
 Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(3988), resourceCulture);
             return ((System.Drawing.Bitmap)(e));
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap GetImage06() {
             object e = ResourceManager.GetObject(
 Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(4000), resourceCulture);
             return ((System.Drawing.Bitmap)(e));
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap GetImage07() {
             object e = ResourceManager.GetObject(
 Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(4012), resourceCulture);
             return ((System.Drawing.Bitmap)(e));
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap GetImage08() {
             object e = ResourceManager.GetObject(
 Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(4026), resourceCulture);
             return ((System.Drawing.Bitmap)(e));
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap GetImage09() {
             object e = ResourceManager.GetObject(
 Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(4046), resourceCulture);
             return ((System.Drawing.Bitmap)(e));
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap GetImage10() {
             object e = ResourceManager.GetObject(
 Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(4066), resourceCulture);
             return ((System.Drawing.Bitmap)(e));
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap GetImage11() {
             object e = ResourceManager.GetObject(
 Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(4094), resourceCulture);
             return ((System.Drawing.Bitmap)(e));
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap GetImage12() {
             object e = ResourceManager.GetObject(
 Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(4122), resourceCulture);
             return ((System.Drawing.Bitmap)(e));
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap GetImage13() {
             object e = ResourceManager.GetObject(
 Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(4150), resourceCulture);
             return ((System.Drawing.Bitmap)(e));
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap GetImage14() {
             object e = ResourceManager.GetObject(
 Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(4178), resourceCulture);
             return ((System.Drawing.Bitmap)(e));
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap GetImage15() {
             object e = ResourceManager.GetObject(
 Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(4202), resourceCulture);
             return ((System.Drawing.Bitmap)(e));
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap GetImage16() {
             object e = ResourceManager.GetObject(
 Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(4226), resourceCulture);
             return ((System.Drawing.Bitmap)(e));
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap GetImage17() {
             object e = ResourceManager.GetObject(
 Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(4256), resourceCulture);
             return ((System.Drawing.Bitmap)(e));
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap GetImage18() {
             object e = ResourceManager.GetObject(
 Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(4286), resourceCulture);
             return ((System.Drawing.Bitmap)(e));
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap GetImage19() {
             object e = ResourceManager.GetObject(
 Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(4294), resourceCulture);
             return ((System.Drawing.Bitmap)(e));
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap GetImage20() {
             object e = ResourceManager.GetObject(
 Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(4302), resourceCulture);
             return ((System.Drawing.Bitmap)(e));
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap GetImage21() {
             object e = ResourceManager.GetObject(
 Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(4310), resourceCulture);
             return ((System.Drawing.Bitmap)(e));
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap GetImage22() {
             object e = ResourceManager.GetObject(
 Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(4330), resourceCulture);
             return ((System.Drawing.Bitmap)(e));
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap GetImage23() {
             object e = ResourceManager.GetObject(
 Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(4344), resourceCulture);
             return ((System.Drawing.Bitmap)(e));
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap GetImage24() {
             object e = ResourceManager.GetObject(
 Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(4360), resourceCulture);
             return ((System.Drawing.Bitmap)(e));
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap GetImage25() {
             object e = ResourceManager.GetObject(
 Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(4386), resourceCulture);
             return ((System.Drawing.Bitmap)(e));
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap GetImage26() {
             object e = ResourceManager.GetObject(
 Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(4408), resourceCulture);
             return ((System.Drawing.Bitmap)(e));
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap GetImage27() {
             object e = ResourceManager.GetObject(
 Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(4422), resourceCulture);
             return ((System.Drawing.Bitmap)(e));
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap GetImage28() {
             object e = ResourceManager.GetObject(
 Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(4430), resourceCulture);
             return ((System.Drawing.Bitmap)(e));
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap GetImage29() {
             object e = ResourceManager.GetObject(
 Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(4436), resourceCulture);
             return ((System.Drawing.Bitmap)(e));
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap GetImage30() {
             object e = ResourceManager.GetObject(
 Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(4450), resourceCulture);
             return ((System.Drawing.Bitmap)(e));
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap GetImage31() {
             object e = ResourceManager.GetObject(
 Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(4464), resourceCulture);
             return ((System.Drawing.Bitmap)(e));
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap GetImage32() {
             object e = ResourceManager.GetObject(
 Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(4478), resourceCulture);
             return ((System.Drawing.Bitmap)(e));
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap GetImage33() {
             object e = ResourceManager.GetObject(
 Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(4490), resourceCulture);
             return ((System.Drawing.Bitmap)(e));
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap GetImage34() {
             object e = ResourceManager.GetObject(
 Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(4502), resourceCulture);
             return ((System.Drawing.Bitmap)(e));
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap GetImage35() {
             object e = ResourceManager.GetObject(
 Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(4518), resourceCulture);
             return ((System.Drawing.Bitmap)(e));
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap GetImage36() {
             object e = ResourceManager.GetObject(
 Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(4534), resourceCulture);
             return ((System.Drawing.Bitmap)(e));
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap GetImage37() {
             object e = ResourceManager.GetObject(
 Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(4550), resourceCulture);
             return ((System.Drawing.Bitmap)(e));
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap GetImage38() {
             object e = ResourceManager.GetObject(
 Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(4562), resourceCulture);
             return ((System.Drawing.Bitmap)(e));
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap GetImage39() {
             object e = ResourceManager.GetObject(
 Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(4574), resourceCulture);
             return ((System.Drawing.Bitmap)(e));
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap GetImage40() {
             object e = ResourceManager.GetObject(
 Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(4588), resourceCulture);
             return ((System.Drawing.Bitmap)(e));
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap GetImage41() {
             object e = ResourceManager.GetObject(
 Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(4606), resourceCulture);
             return ((System.Drawing.Bitmap)(e));
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap GetImage42() {
             object e = ResourceManager.GetObject(
 Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(4630), resourceCulture);
             return ((System.Drawing.Bitmap)(e));
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap GetImage43() {
             object e = ResourceManager.GetObject(
 Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(4644), resourceCulture);
             return ((System.Drawing.Bitmap)(e));
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap GetImage44() {
             object e = ResourceManager.GetObject(
 Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(4662), resourceCulture);
             return ((System.Drawing.Bitmap)(e));
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap GetImage45() {
             object e = ResourceManager.GetObject(
 Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(4682), resourceCulture);
             return ((System.Drawing.Bitmap)(e));
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap GetImage46() {
             object e = ResourceManager.GetObject(
 Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(4696), resourceCulture);
             return ((System.Drawing.Bitmap)(e));
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap GetImage47() {
             object e = ResourceManager.GetObject(
 Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(4712), resourceCulture);
             return ((System.Drawing.Bitmap)(e));
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap GetImage48() {
             object e = ResourceManager.GetObject(
 Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(4728), resourceCulture);
             return ((System.Drawing.Bitmap)(e));
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap GetImage49() {
             object e = ResourceManager.GetObject(
 Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(4734), resourceCulture);
             return ((System.Drawing.Bitmap)(e));
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap GetImage50() {
             object e = ResourceManager.GetObject(
 Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(4750), resourceCulture);
             return ((System.Drawing.Bitmap)(e));
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap GetImage51() {
             object e = ResourceManager.GetObject(
 Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(4762), resourceCulture);
             return ((System.Drawing.Bitmap)(e));
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap GetImage52() {
             object e = ResourceManager.GetObject(
 Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(4780), resourceCulture);
             return ((System.Drawing.Bitmap)(e));
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap GetImage53() {
             object e = ResourceManager.GetObject(
 Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(4802), resourceCulture);
             return ((System.Drawing.Bitmap)(e));
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap GetImage54() {
             object e = ResourceManager.GetObject(
 Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(4814), resourceCulture);
             return ((System.Drawing.Bitmap)(e));
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap GetImage55() {
             object e = ResourceManager.GetObject(
 Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(4832), resourceCulture);
             return ((System.Drawing.Bitmap)(e));
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap GetImage56() {
             object e = ResourceManager.GetObject(
 Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(4842), resourceCulture);
@@ -439,7 +378,6 @@ Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(4842), resourceCulture);
         }
         
         internal static System.Drawing.Bitmap logo {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 object e = ResourceManager.GetObject("logo", resourceCulture);
                 return ((System.Drawing.Bitmap)(e));
@@ -447,7 +385,6 @@ Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(4842), resourceCulture);
         }
         
         internal static System.Drawing.Bitmap close {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 object e = ResourceManager.GetObject("close", resourceCulture);
                 return ((System.Drawing.Bitmap)(e));
@@ -455,7 +392,6 @@ Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(4842), resourceCulture);
         }
         
         internal static System.Drawing.Bitmap background {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 object e = ResourceManager.GetObject("background", resourceCulture);
                 return ((System.Drawing.Bitmap)(e));
@@ -463,7 +399,6 @@ Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(4842), resourceCulture);
         }
         
         internal static System.Drawing.Bitmap btnIcon {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 object e = ResourceManager.GetObject("btnIcon", resourceCulture);
                 return ((System.Drawing.Bitmap)(e));
@@ -471,7 +406,6 @@ Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(4842), resourceCulture);
         }
         
         internal static System.Drawing.Bitmap cardNotAnswered {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 object e = ResourceManager.GetObject("cardNotAnswered", resourceCulture);
                 return ((System.Drawing.Bitmap)(e));
@@ -479,7 +413,6 @@ Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(4842), resourceCulture);
         }
         
         internal static System.Drawing.Bitmap 登录按钮A {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 object e = ResourceManager.GetObject("登录按钮A", resourceCulture);
                 return ((System.Drawing.Bitmap)(e));
@@ -487,7 +420,6 @@ Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(4842), resourceCulture);
         }
         
         internal static System.Drawing.Bitmap 登录按钮B {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 object e = ResourceManager.GetObject("登录按钮B", resourceCulture);
                 return ((System.Drawing.Bitmap)(e));
@@ -495,7 +427,6 @@ Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(4842), resourceCulture);
         }
         
         internal static System.Drawing.Bitmap 重新接收题目 {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 object e = ResourceManager.GetObject("重新接收题目", resourceCulture);
                 return ((System.Drawing.Bitmap)(e));
@@ -503,7 +434,6 @@ Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(4842), resourceCulture);
         }
         
         internal static System.Drawing.Bitmap X图标 {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 object e = ResourceManager.GetObject("X图标", resourceCulture);
                 return ((System.Drawing.Bitmap)(e));
@@ -511,7 +441,6 @@ Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(4842), resourceCulture);
         }
         
         internal static System.Drawing.Bitmap Top图标 {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 object e = ResourceManager.GetObject("Top图标", resourceCulture);
                 return ((System.Drawing.Bitmap)(e));
@@ -519,7 +448,6 @@ Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(4842), resourceCulture);
         }
         
         internal static System.Drawing.Bitmap 考生侧界面 {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 object e = ResourceManager.GetObject("考生侧界面", resourceCulture);
                 return ((System.Drawing.Bitmap)(e));
@@ -527,7 +455,6 @@ Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(4842), resourceCulture);
         }
         
         internal static System.Drawing.Bitmap 登录背景 {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 object e = ResourceManager.GetObject("登录背景", resourceCulture);
                 return ((System.Drawing.Bitmap)(e));
@@ -535,7 +462,6 @@ Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(4842), resourceCulture);
         }
         
         internal static System.Drawing.Bitmap btn_part1 {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 object e = ResourceManager.GetObject("btn_part1", resourceCulture);
                 return ((System.Drawing.Bitmap)(e));
@@ -543,7 +469,6 @@ Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(4842), resourceCulture);
         }
         
         internal static System.Drawing.Bitmap btn_part2 {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 object e = ResourceManager.GetObject("btn_part2", resourceCulture);
                 return ((System.Drawing.Bitmap)(e));
@@ -551,7 +476,6 @@ Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(4842), resourceCulture);
         }
         
         internal static System.Drawing.Bitmap btn_part3 {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 object e = ResourceManager.GetObject("btn_part3", resourceCulture);
                 return ((System.Drawing.Bitmap)(e));
@@ -559,7 +483,6 @@ Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(4842), resourceCulture);
         }
         
         internal static System.Drawing.Bitmap markNo {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 object e = ResourceManager.GetObject("markNo", resourceCulture);
                 return ((System.Drawing.Bitmap)(e));
@@ -567,7 +490,6 @@ Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(4842), resourceCulture);
         }
         
         internal static System.Drawing.Bitmap markOk {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 object e = ResourceManager.GetObject("markOk", resourceCulture);
                 return ((System.Drawing.Bitmap)(e));
@@ -575,7 +497,6 @@ Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(4842), resourceCulture);
         }
         
         internal static System.Drawing.Bitmap yls_uistatu_01 {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 object e = ResourceManager.GetObject("yls_uistatu_01", resourceCulture);
                 return ((System.Drawing.Bitmap)(e));
@@ -583,7 +504,6 @@ Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(4842), resourceCulture);
         }
         
         internal static System.Drawing.Bitmap yls_uistatu_02 {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 object e = ResourceManager.GetObject("yls_uistatu_02", resourceCulture);
                 return ((System.Drawing.Bitmap)(e));
@@ -591,7 +511,6 @@ Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(4842), resourceCulture);
         }
         
         internal static System.Drawing.Bitmap btn_bg {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 object e = ResourceManager.GetObject("btn_bg", resourceCulture);
                 return ((System.Drawing.Bitmap)(e));
@@ -599,7 +518,6 @@ Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(4842), resourceCulture);
         }
         
         internal static System.Drawing.Bitmap exam_bg {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 object e = ResourceManager.GetObject("exam_bg", resourceCulture);
                 return ((System.Drawing.Bitmap)(e));
@@ -607,7 +525,6 @@ Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(4842), resourceCulture);
         }
         
         internal static System.Drawing.Bitmap TypeImg {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 object e = ResourceManager.GetObject("TypeImg", resourceCulture);
                 return ((System.Drawing.Bitmap)(e));
@@ -615,7 +532,6 @@ Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(4842), resourceCulture);
         }
         
         internal static System.Drawing.Bitmap tpImg {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 object e = ResourceManager.GetObject("tpImg", resourceCulture);
                 return ((System.Drawing.Bitmap)(e));
@@ -623,7 +539,6 @@ Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(4842), resourceCulture);
         }
         
         internal static System.Drawing.Bitmap errortpImg {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 object e = ResourceManager.GetObject("errortpImg", resourceCulture);
                 return ((System.Drawing.Bitmap)(e));
@@ -631,7 +546,6 @@ Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(4842), resourceCulture);
         }
         
         internal static System.Drawing.Bitmap spImg {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 object e = ResourceManager.GetObject("spImg", resourceCulture);
                 return ((System.Drawing.Bitmap)(e));
@@ -639,7 +553,6 @@ Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(4842), resourceCulture);
         }
         
         internal static System.Drawing.Bitmap NoAnswer {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 object e = ResourceManager.GetObject("NoAnswer", resourceCulture);
                 return ((System.Drawing.Bitmap)(e));
@@ -647,7 +560,6 @@ Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(4842), resourceCulture);
         }
         
         internal static System.Drawing.Bitmap HaveAnswer {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 object e = ResourceManager.GetObject("HaveAnswer", resourceCulture);
                 return ((System.Drawing.Bitmap)(e));
@@ -655,7 +567,6 @@ Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(4842), resourceCulture);
         }
         
         internal static System.Drawing.Bitmap Error {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 object e = ResourceManager.GetObject("Error", resourceCulture);
                 return ((System.Drawing.Bitmap)(e));
@@ -663,7 +574,6 @@ Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(4842), resourceCulture);
         }
         
         internal static System.Drawing.Bitmap NoAnswerFine {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 object e = ResourceManager.GetObject("NoAnswerFine", resourceCulture);
                 return ((System.Drawing.Bitmap)(e));
@@ -671,7 +581,6 @@ Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(4842), resourceCulture);
         }
         
         internal static System.Drawing.Bitmap ProgressTitle {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 object e = ResourceManager.GetObject("ProgressTitle", resourceCulture);
                 return ((System.Drawing.Bitmap)(e));
@@ -679,7 +588,6 @@ Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(4842), resourceCulture);
         }
         
         internal static System.Drawing.Bitmap InfoBar {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 object e = ResourceManager.GetObject("InfoBar", resourceCulture);
                 return ((System.Drawing.Bitmap)(e));
@@ -687,74 +595,62 @@ Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(4842), resourceCulture);
         }
         
         internal static System.Drawing.Bitmap ButtonBack {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 object e = ResourceManager.GetObject("ButtonBack", resourceCulture);
                 return ((System.Drawing.Bitmap)(e));
             }
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap GetOkImage() {
             object e = ResourceManager.GetObject("GetOkImage", resourceCulture);
             return ((System.Drawing.Bitmap)(e));
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap GetOkDownImage() {
             object e = ResourceManager.GetObject("GetOkDownImage", resourceCulture);
             return ((System.Drawing.Bitmap)(e));
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap GetQuitImage() {
             object e = ResourceManager.GetObject("GetQuitImage", resourceCulture);
             return ((System.Drawing.Bitmap)(e));
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap GetQuitDownImage() {
             object e = ResourceManager.GetObject("GetQuitDownImage", resourceCulture);
             return ((System.Drawing.Bitmap)(e));
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap GetTitleImage() {
             object e = ResourceManager.GetObject("GetTitleImage", resourceCulture);
             return ((System.Drawing.Bitmap)(e));
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap GetLoginPanelImage() {
             object e = ResourceManager.GetObject("GetLoginPanelImage", resourceCulture);
             return ((System.Drawing.Bitmap)(e));
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap GetBackgroundImage() {
             object e = ResourceManager.GetObject("GetBackgroundImage", resourceCulture);
             return ((System.Drawing.Bitmap)(e));
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap lEHImF39bZ() {
             object e = ResourceManager.GetObject("lEHImF39bZ", resourceCulture);
             return ((System.Drawing.Bitmap)(e));
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap vvSsETpis1() {
             object e = ResourceManager.GetObject("vvSsETpis1", resourceCulture);
             return ((System.Drawing.Bitmap)(e));
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap EFXsnornwQ() {
             object e = ResourceManager.GetObject("EFXsnornwQ", resourceCulture);
             return ((System.Drawing.Bitmap)(e));
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal static System.Drawing.Bitmap h2wI5sbBxc() {
             object e = ResourceManager.GetObject("h2wI5sbBxc", resourceCulture);
             return ((System.Drawing.Bitmap)(e));
