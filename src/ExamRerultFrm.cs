@@ -321,7 +321,7 @@ namespace VBExam
 			this.questionTable = dt;
 		}
 
-		private void ExamRerultFrm_Load(object e, EventArgs i)
+		private void ExamRerultFrm_Load(object sender, EventArgs e)
 		{
             JFTUtility.Hook.Instance().SetHook();
             this.choiceQuestionBrowser.Navigate(Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(544));
@@ -397,11 +397,11 @@ namespace VBExam
         }
 
 
-		private void ExamRerultFrm_Shown(object e, EventArgs i)	{
+		private void ExamRerultFrm_Shown(object sender, EventArgs e)	{
 			CloseFrm.OnCloseFrm();
 		}
 
-		private void ClosePB_Click(object e, EventArgs i)
+		private void ClosePB_Click(object sender, EventArgs e)
 		{
 			SystemHelpLibrary.Model.FENVEVIO_ExamLog fenveVio_ExamLog = new SystemHelpLibrary.Model.FENVEVIO_ExamLog();
 			string text = Comon.UserAnswer[0].ResID;
@@ -430,12 +430,12 @@ namespace VBExam
             Close();
 		}
 
-		private ExamRerultFrm.OperationResult GetOperationResult(int e)
+		private ExamRerultFrm.OperationResult GetOperationResult(int problemTypeId)
 		{
 			ExamRerultFrm.OperationResult result = default(ExamRerultFrm.OperationResult);
 			try
 			{
-				DataRow dataRow = this.questionTable.Select(Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(3472) + e.ToString())[0];
+				DataRow dataRow = this.questionTable.Select(Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(3472) + problemTypeId.ToString())[0];
 				List<string> list = new List<string>();
 				float num = 0f;
 				try
@@ -478,9 +478,9 @@ namespace VBExam
             }
 			return result;
 		}
-		private void choiceListView_ItemSelectionChanged(object e, ListViewItemSelectionChangedEventArgs i)
+		private void choiceListView_ItemSelectionChanged(object sender, ListViewItemSelectionChangedEventArgs e)
 		{
-			if (!i.IsSelected)
+			if (!e.IsSelected)
 			{
 				return;
 			}
@@ -500,8 +500,8 @@ namespace VBExam
 			}
 		}
 
-		private void operationListView_ItemSelectionChanged(object e, ListViewItemSelectionChangedEventArgs i)	{
-			if (!i.IsSelected)
+		private void operationListView_ItemSelectionChanged(object sender, ListViewItemSelectionChangedEventArgs e)	{
+			if (!e.IsSelected)
 			{
 				return;
 			}
@@ -528,7 +528,7 @@ namespace VBExam
 			}
 		}
 
-		private void ApprasieLbl_Click(object e, EventArgs i)
+		private void ApprasieLbl_Click(object sender, EventArgs e)
 		{
 			JFTUtility.FileManage.DirectoryDeleted(Comon.Volume + Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(9456));
 			JFTUtility.FileManage.CreateDirectory(Comon.Volume + Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(9456));
@@ -537,25 +537,25 @@ namespace VBExam
 			JFTUtility.FileManage.openFolder(Comon.Volume + Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(9456));
 		}
 
-		private void ClosePB_MouseDown(object e, MouseEventArgs i)
+		private void ClosePB_MouseDown(object sender, MouseEventArgs e)
 		{
 		}
 
-		private void ClosePB_MouseUp(object e, MouseEventArgs i)
+		private void ClosePB_MouseUp(object sender, MouseEventArgs e)
 		{
 		}
 
-        private void ExamRerultFrm_FormClosed(object e, FormClosedEventArgs i)
+        private void ExamRerultFrm_FormClosed(object sender, FormClosedEventArgs e)
         {
             JFTUtility.Hook.Instance().UnHook();
         }
 
-		private void ApprasieLbl_MouseLeave(object e, EventArgs i)
+		private void ApprasieLbl_MouseLeave(object sender, EventArgs e)
 		{
 			this.ApprasieLbl.ForeColor = Color.White;
 		}
 
-		private void ApprasieLbl_MouseMove(object e, MouseEventArgs i)
+		private void ApprasieLbl_MouseMove(object sender, MouseEventArgs e)
 		{
 			this.ApprasieLbl.ForeColor = Color.Red;
 		}

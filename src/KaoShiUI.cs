@@ -367,7 +367,7 @@ namespace VBExam
         /// </summary>
         /// <param name="sender">点击sender</param>
         /// <param name="e">事件参数</param>
-        private void ckbIsTop_CheckedChanged(object e, EventArgs i)
+        private void ckbIsTop_CheckedChanged(object sender, EventArgs e)
         {
             //此判断必须要有
             if (ckbIsTop.Checked)
@@ -385,7 +385,7 @@ namespace VBExam
                
         }
 
-        private void wbExam_DocumentCompleted(object e, WebBrowserDocumentCompletedEventArgs i)
+        private void wbExam_DocumentCompleted(object sender, WebBrowserDocumentCompletedEventArgs e)
         {
 
             // The loaded page must contain the elements "choice" and "lbSunmit", since both are
@@ -397,9 +397,9 @@ namespace VBExam
             lblSunmit.Click += a_ElementClick_Sunmit;
         }
 
-        void a_ElementClick(object e, HtmlElementEventArgs i)
+        void a_ElementClick(object sender, HtmlElementEventArgs e)
         {
-            var obj = (HtmlElement)e;
+            var obj = (HtmlElement)sender;
             var str = obj.OuterHtml;
             // The style token is read from the OuterHtml text between "<I" and the next "&".
             // Toggling depends on the page markup keeping that shape.
@@ -454,7 +454,7 @@ namespace VBExam
             lblMark.Image = img;
         }
 
-        void a_ElementClick_Sunmit(object e, HtmlElementEventArgs i)
+        void a_ElementClick_Sunmit(object sender, HtmlElementEventArgs e)
         {
             NEXT_Click(null, null);
         }
