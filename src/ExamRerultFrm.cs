@@ -16,8 +16,7 @@ namespace VBExam
     {
         protected override void Dispose(bool disposing)
         {
-            bool flag = disposing && this.components != null;
-            if (flag)
+            if (disposing && this.components != null)
             {
                 this.components.Dispose();
             }
@@ -392,8 +391,7 @@ namespace VBExam
 			{
 				this.operationListView.Items[0].Selected = true;
 			}
-            Label scoreLabel = this.NoPB;
-			scoreLabel.Text = scoreLabel.Text + this.totalScore.ToString() + Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(9116);
+            this.NoPB.Text += this.totalScore.ToString() + Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(9116);
         }
 
 

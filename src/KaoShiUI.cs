@@ -187,7 +187,6 @@ namespace VBExam
             var btn = o as ExamBtn;
 
             DataRow[] Target = null;
-            string html;
             const string loadExamMockPre = "<script>clearAnsWebFrame()</script>";
 
             Htmls rh = new Htmls();
@@ -195,14 +194,12 @@ namespace VBExam
             position = 0;
             currentProblemTypeId = 0;
             currentName = btn.Name;
-            string btnName = btn.Name;
             // Each section button maps to one problem type and one display position: 261/41,
             // 262/42 and 263/43. btnSection1 maps to neither.
-            switch (btnName)
+            switch (btn.Name)
             {
                 case "btnSection1":
-                    html = loadExamMockPre;
-                    wbExam.Document.Write(html);
+                    wbExam.Document.Write(loadExamMockPre);
                     wbExam.Refresh();
 
                     break;
@@ -308,13 +305,13 @@ namespace VBExam
                     // 这里进行比较，查询出的对象是否与被点击的控件相等，如果相等的话，设置颜色（背景颜色）
                     if (tempbtn.Name == be.Name)
                     {
-                        ((ExamBtn)tc).SetBackColor = Color.White;
-                        ((ExamBtn)tc).SetForeColor = Color.Black;
+                        tempbtn.SetBackColor = Color.White;
+                        tempbtn.SetForeColor = Color.Black;
                     }
                     else
                     {
-                        ((ExamBtn)tc).SetBackColor = Color.Transparent;
-                        ((ExamBtn)tc).SetForeColor = Color.White;
+                        tempbtn.SetBackColor = Color.Transparent;
+                        tempbtn.SetForeColor = Color.White;
                     }
                 }
             }
@@ -601,7 +598,7 @@ namespace VBExam
         //查看知识点
         private void pTruPro_Click(object sender, EventArgs e)
         {
-            var target = Comon.UserAnswer.Find(u => u.ProblemTypeId == Convert.ToInt32(currentProblemTypeId));
+            var target = Comon.UserAnswer.Find(u => u.ProblemTypeId == currentProblemTypeId);
             new ProblemSyn(target.ResID.ToString(),Comon.CurrentCourse.Sign).ShowDialog();
         }
 

@@ -78,11 +78,9 @@ namespace VBExam
             {
                 return m.ProblemTypeId == model.Id;
             });
-            string tname = model.Name;
-            int tmid = model.Id;
-            proLab.SetText = tname;
+            proLab.SetText = model.Name;
             // Type Ids other than 1, 261, 262 and 263 keep the label's default image.
-            switch (tmid)
+            switch (model.Id)
             {
                 case 1:
                     proLab.SetImage = Resources.TypeImg;
