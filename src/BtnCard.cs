@@ -48,12 +48,12 @@ namespace VBExam
             this.lblBtn.BackColor = Color.Transparent;
             this.lblBtn.Cursor = Cursors.Hand;
             this.lblBtn.Dock = DockStyle.Fill;
-            this.lblBtn.Font = new Font("微软雅黑", 9f, FontStyle.Bold, GraphicsUnit.Point, 0x86);
+            this.lblBtn.Font = new Font("微软雅黑", 9f, FontStyle.Bold, GraphicsUnit.Point, 134);
             this.lblBtn.ForeColor = Color.Black;
             this.lblBtn.Image = Resources.cardNotAnswered;
             this.lblBtn.Location = new Point(0, 0);
             this.lblBtn.Name = "lblBtn";
-            this.lblBtn.Size = new Size(0x24, 40);
+            this.lblBtn.Size = new Size(36, 40);
             this.lblBtn.TabIndex = 2;
             this.lblBtn.Text = "lblBtn";
             this.lblBtn.TextAlign = ContentAlignment.MiddleCenter;
@@ -63,7 +63,7 @@ namespace VBExam
             this.BackColor = Color.Transparent;
             base.Controls.Add(this.lblBtn);
             base.Name = "BtnCard";
-            base.Size = new Size(0x24, 40);
+            base.Size = new Size(36, 40);
             base.ResumeLayout(false);
         }
 

@@ -177,7 +177,7 @@ namespace VBExam
             // 
             this.lblTitle.AutoSize = true;
             this.lblTitle.BackColor = Color.Transparent;
-            this.lblTitle.Font = new Font("微软雅黑", 12f, FontStyle.Bold, GraphicsUnit.Point, 0x86);
+            this.lblTitle.Font = new Font("微软雅黑", 12f, FontStyle.Bold, GraphicsUnit.Point, 134);
             this.lblTitle.ForeColor = Color.FromArgb(40, 40, 40);
             this.lblTitle.Location = new Point(10, 10);
             this.lblTitle.Name = "lblTitle";
@@ -206,7 +206,7 @@ namespace VBExam
             // 
             // rbA
             // 
-            this.rbA.Font = new Font("宋体", 12f, FontStyle.Bold, GraphicsUnit.Point, 0x86);
+            this.rbA.Font = new Font("宋体", 12f, FontStyle.Bold, GraphicsUnit.Point, 134);
             this.rbA.Location = new Point(10, 8);
             this.rbA.Name = "rbA";
             this.rbA.Size = new Size(60, 24);
@@ -216,7 +216,7 @@ namespace VBExam
             // 
             // rbB
             // 
-            this.rbB.Font = new Font("宋体", 12f, FontStyle.Bold, GraphicsUnit.Point, 0x86);
+            this.rbB.Font = new Font("宋体", 12f, FontStyle.Bold, GraphicsUnit.Point, 134);
             this.rbB.Location = new Point(90, 8);
             this.rbB.Name = "rbB";
             this.rbB.Size = new Size(60, 24);
@@ -226,7 +226,7 @@ namespace VBExam
             // 
             // rbC
             // 
-            this.rbC.Font = new Font("宋体", 12f, FontStyle.Bold, GraphicsUnit.Point, 0x86);
+            this.rbC.Font = new Font("宋体", 12f, FontStyle.Bold, GraphicsUnit.Point, 134);
             this.rbC.Location = new Point(170, 8);
             this.rbC.Name = "rbC";
             this.rbC.Size = new Size(60, 24);
@@ -236,7 +236,7 @@ namespace VBExam
             // 
             // rbD
             // 
-            this.rbD.Font = new Font("宋体", 12f, FontStyle.Bold, GraphicsUnit.Point, 0x86);
+            this.rbD.Font = new Font("宋体", 12f, FontStyle.Bold, GraphicsUnit.Point, 134);
             this.rbD.Location = new Point(250, 8);
             this.rbD.Name = "rbD";
             this.rbD.Size = new Size(60, 24);
@@ -300,7 +300,7 @@ namespace VBExam
             // 
             this.lblCard.AutoSize = true;
             this.lblCard.BackColor = Color.Transparent;
-            this.lblCard.Font = new Font("微软雅黑", 12f, FontStyle.Bold, GraphicsUnit.Point, 0x86);
+            this.lblCard.Font = new Font("微软雅黑", 12f, FontStyle.Bold, GraphicsUnit.Point, 134);
             this.lblCard.ForeColor = Color.FromArgb(40, 40, 40);
             this.lblCard.Location = new Point(630, 10);
             this.lblCard.Name = "lblCard";

@@ -106,9 +106,9 @@ namespace VBExam
             this.picClose.BackColor = Color.Transparent;
             this.picClose.Cursor = Cursors.Hand;
             this.picClose.Image = Resources.X图标;
-            this.picClose.Location = new Point(0x3f2, 5);
+            this.picClose.Location = new Point(1010, 5);
             this.picClose.Name = "picClose";
-            this.picClose.Size = new Size(140, 0x2f);
+            this.picClose.Size = new Size(140, 47);
             this.picClose.SizeMode = PictureBoxSizeMode.AutoSize;
             this.picClose.TabIndex = 3;
             this.picClose.TabStop = false;
@@ -119,7 +119,7 @@ namespace VBExam
             this.picTop.Image = Resources.Top图标;
             this.picTop.Location = new Point(0, 0);
             this.picTop.Name = "picTop";
-            this.picTop.Size = new Size(270, 0x43);
+            this.picTop.Size = new Size(270, 67);
             this.picTop.SizeMode = PictureBoxSizeMode.AutoSize;
             this.picTop.TabIndex = 4;
             this.picTop.TabStop = false;
@@ -132,16 +132,16 @@ namespace VBExam
             this.pnlMain.Controls.Add(this.lblCandidate);
             this.pnlMain.Controls.Add(this.lblPractice);
             this.pnlMain.Controls.Add(this.lblExam);
-            this.pnlMain.Location = new Point(0x103, 0x49);
+            this.pnlMain.Location = new Point(259, 73);
             this.pnlMain.Name = "pnlMain";
-            this.pnlMain.Size = new Size(0x2df, 0x217);
+            this.pnlMain.Size = new Size(735, 535);
             this.pnlMain.TabIndex = 5;
             // 
             // lblCourse
             // 
             this.lblCourse.AutoSize = true;
             this.lblCourse.BackColor = Color.Transparent;
-            this.lblCourse.Font = new Font("微软雅黑", 15.75f, FontStyle.Bold, GraphicsUnit.Point, 0x86);
+            this.lblCourse.Font = new Font("微软雅黑", 15.75f, FontStyle.Bold, GraphicsUnit.Point, 134);
             this.lblCourse.ForeColor = Color.FromArgb(40, 40, 40);
             this.lblCourse.Location = new Point(200, 150);
             this.lblCourse.Name = "lblCourse";
@@ -151,7 +151,7 @@ namespace VBExam
             // 
             this.lblExamNumber.AutoSize = true;
             this.lblExamNumber.BackColor = Color.Transparent;
-            this.lblExamNumber.Font = new Font("微软雅黑", 15.75f, FontStyle.Bold, GraphicsUnit.Point, 0x86);
+            this.lblExamNumber.Font = new Font("微软雅黑", 15.75f, FontStyle.Bold, GraphicsUnit.Point, 134);
             this.lblExamNumber.ForeColor = Color.FromArgb(40, 40, 40);
             this.lblExamNumber.Location = new Point(200, 200);
             this.lblExamNumber.Name = "lblExamNumber";
@@ -161,7 +161,7 @@ namespace VBExam
             // 
             this.lblCandidate.AutoSize = true;
             this.lblCandidate.BackColor = Color.Transparent;
-            this.lblCandidate.Font = new Font("微软雅黑", 15.75f, FontStyle.Bold, GraphicsUnit.Point, 0x86);
+            this.lblCandidate.Font = new Font("微软雅黑", 15.75f, FontStyle.Bold, GraphicsUnit.Point, 134);
             this.lblCandidate.ForeColor = Color.FromArgb(40, 40, 40);
             this.lblCandidate.Location = new Point(200, 250);
             this.lblCandidate.Name = "lblCandidate";
@@ -172,7 +172,7 @@ namespace VBExam
             this.lblPractice.Cursor = Cursors.Hand;
             this.lblPractice.ForeColor = Color.White;
             this.lblPractice.Image = Resources.btn_bg;
-            this.lblPractice.Location = new Point(250, 0x1b5);
+            this.lblPractice.Location = new Point(250, 437);
             this.lblPractice.Name = "lblPractice";
             this.lblPractice.Size = new Size(83, 29);
             this.lblPractice.TabIndex = 3;
@@ -185,7 +185,7 @@ namespace VBExam
             this.lblExam.Cursor = Cursors.Hand;
             this.lblExam.ForeColor = Color.White;
             this.lblExam.Image = Resources.btn_bg;
-            this.lblExam.Location = new Point(400, 0x1b5);
+            this.lblExam.Location = new Point(400, 437);
             this.lblExam.Name = "lblExam";
             this.lblExam.Size = new Size(83, 29);
             this.lblExam.TabIndex = 4;
@@ -198,7 +198,7 @@ namespace VBExam
             base.AutoScaleDimensions = new SizeF(6f, 12f);
             this.BackgroundImage = Resources.登录背景;
             this.BackgroundImageLayout = ImageLayout.Stretch;
-            base.ClientSize = new Size(0x47e, 0x271);
+            base.ClientSize = new Size(1150, 625);
             base.Controls.Add(this.pnlMain);
             base.Controls.Add(this.picTop);
             base.Controls.Add(this.picClose);

@@ -65,7 +65,7 @@ namespace VBExam
             // 
             this.lblInfo.AutoSize = true;
             this.lblInfo.BackColor = Color.Transparent;
-            this.lblInfo.Font = new Font("微软雅黑", 12f, FontStyle.Bold, GraphicsUnit.Point, 0x86);
+            this.lblInfo.Font = new Font("微软雅黑", 12f, FontStyle.Bold, GraphicsUnit.Point, 134);
             this.lblInfo.ForeColor = Color.FromArgb(40, 40, 40);
             this.lblInfo.Location = new Point(10, 12);
             this.lblInfo.Name = "lblInfo";
