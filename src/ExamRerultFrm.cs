@@ -53,7 +53,7 @@ namespace VBExam
             this.operationQuestionLabel = new Label();
             this.ClosePB = new PictureBox();
             this.YesPB = new Label();
-            this.CloseLbl = new PictureBox();
+            this.picTop = new PictureBox();
             this.ScoreLbl = new Label();
             this.NoPB = new Label();
             this.ApprasieLbl = new Label();
@@ -61,7 +61,7 @@ namespace VBExam
             this.choiceTabPage.SuspendLayout();
             this.operationTabPage.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.ClosePB)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.CloseLbl)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.picTop)).BeginInit();
             base.SuspendLayout();
             this.resultTabControl.Controls.Add(this.choiceTabPage);
             this.resultTabControl.Controls.Add(this.operationTabPage);
@@ -219,7 +219,7 @@ namespace VBExam
             this.operationQuestionLabel.Text = Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(8652);
             this.ClosePB.BackColor = Color.Transparent;
             this.ClosePB.Cursor = Cursors.Hand;
-            this.ClosePB.Image = Properties.Resources.vvSsETpis1();
+            this.ClosePB.Image = Properties.Resources.GetCloseImage();
             this.ClosePB.Location = new Point(764, 3);
             this.ClosePB.Name = Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(5822);
             this.ClosePB.Size = new Size(30, 24);
@@ -234,20 +234,20 @@ namespace VBExam
             this.YesPB.Cursor = Cursors.Hand;
             this.YesPB.Font = new Font(Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(76), 10.5f, FontStyle.Bold, GraphicsUnit.Point, 134);
             this.YesPB.ForeColor = Color.White;
-            this.YesPB.Image = Properties.Resources.lEHImF39bZ();
+            this.YesPB.Image = Properties.Resources.GetButtonImage();
             this.YesPB.Location = new Point(40, 80);
             this.YesPB.Name = Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(1632);
             this.YesPB.Size = new Size(130, 29);
             this.YesPB.TabIndex = 5;
             this.YesPB.Text = Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(8972);
             this.YesPB.TextAlign = ContentAlignment.MiddleCenter;
-            this.CloseLbl.Image = Properties.Resources.EFXsnornwQ();
-            this.CloseLbl.Location = new Point(0, 0);
-            this.CloseLbl.Name = Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(188);
-            this.CloseLbl.Size = new Size(90, 67);
-            this.CloseLbl.SizeMode = PictureBoxSizeMode.AutoSize;
-            this.CloseLbl.TabIndex = 6;
-            this.CloseLbl.TabStop = false;
+            this.picTop.Image = Properties.Resources.GetTopImage();
+            this.picTop.Location = new Point(0, 0);
+            this.picTop.Name = Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(188);
+            this.picTop.Size = new Size(90, 67);
+            this.picTop.SizeMode = PictureBoxSizeMode.AutoSize;
+            this.picTop.TabIndex = 6;
+            this.picTop.TabStop = false;
             this.ScoreLbl.AutoSize = true;
             this.ScoreLbl.BackColor = Color.Transparent;
             this.ScoreLbl.Font = new Font(Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(76), 14.25f, FontStyle.Bold, GraphicsUnit.Point, 134);
@@ -262,7 +262,7 @@ namespace VBExam
             this.NoPB.Cursor = Cursors.Hand;
             this.NoPB.Font = new Font(Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(76), 10.5f, FontStyle.Bold, GraphicsUnit.Point, 134);
             this.NoPB.ForeColor = Color.White;
-            this.NoPB.Image = Properties.Resources.lEHImF39bZ();
+            this.NoPB.Image = Properties.Resources.GetButtonImage();
             this.NoPB.Location = new Point(219, 82);
             this.NoPB.Name = Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(8990);
             this.NoPB.Size = new Size(130, 29);
@@ -274,7 +274,7 @@ namespace VBExam
             this.ApprasieLbl.Cursor = Cursors.Hand;
             this.ApprasieLbl.Font = new Font(Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(76), 10.5f, FontStyle.Bold, GraphicsUnit.Point, 134);
             this.ApprasieLbl.ForeColor = Color.White;
-            this.ApprasieLbl.Image = Properties.Resources.lEHImF39bZ();
+            this.ApprasieLbl.Image = Properties.Resources.GetButtonImage();
             this.ApprasieLbl.Location = new Point(651, 42);
             this.ApprasieLbl.Name = Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(140);
             this.ApprasieLbl.Size = new Size(130, 29);
@@ -285,11 +285,11 @@ namespace VBExam
             this.ApprasieLbl.MouseMove += new MouseEventHandler(this.ApprasieLbl_MouseMove);
             this.ApprasieLbl.Click += new EventHandler(this.ApprasieLbl_Click);
             this.AutoScaleDimensions = new SizeF(6f, 12f);
-            this.BackgroundImage = Properties.Resources.h2wI5sbBxc();
+            this.BackgroundImage = Properties.Resources.GetResultBackgroundImage();
             this.BackgroundImageLayout = ImageLayout.Stretch;
             base.ClientSize = new Size(800, 600);
             base.Controls.Add(this.ScoreLbl);
-            base.Controls.Add(this.CloseLbl);
+            base.Controls.Add(this.picTop);
             base.Controls.Add(this.ClosePB);
             base.Controls.Add(this.resultTabControl);
             base.Controls.Add(this.YesPB);
@@ -308,7 +308,7 @@ namespace VBExam
             this.operationTabPage.ResumeLayout(false);
             this.operationTabPage.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.ClosePB)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.CloseLbl)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.picTop)).EndInit();
             base.ResumeLayout(false);
             base.PerformLayout();
 		}
@@ -401,29 +401,29 @@ namespace VBExam
 
 		private void ClosePB_Click(object sender, EventArgs e)
 		{
-			SystemHelpLibrary.Model.FENVEVIO_ExamLog fenveVio_ExamLog = new SystemHelpLibrary.Model.FENVEVIO_ExamLog();
-			string text = Comon.UserAnswer[0].ResID;
-			string text2 = Comon.UserAnswer[0].Answers;
-			fenveVio_ExamLog.Name = Comon.ExamNumber;
-			fenveVio_ExamLog.ExamNumber = Comon.ExamNumber;
+			SystemHelpLibrary.Model.FENVEVIO_ExamLog examLog = new SystemHelpLibrary.Model.FENVEVIO_ExamLog();
+			string resIds = Comon.UserAnswer[0].ResID;
+			string answers = Comon.UserAnswer[0].Answers;
+			examLog.Name = Comon.ExamNumber;
+			examLog.ExamNumber = Comon.ExamNumber;
 			for (int i2 = 1; i2 < Comon.UserAnswer.Count; i2++)
 			{
-				text = text + Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(9122) + Comon.UserAnswer[i2].ResID;
-				text2 = text2 + Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(9122) + Comon.UserAnswer[i2].Answers;
+				resIds = resIds + Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(9122) + Comon.UserAnswer[i2].ResID;
+				answers = answers + Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(9122) + Comon.UserAnswer[i2].Answers;
 			}
-			fenveVio_ExamLog.ResIds = text;
-			fenveVio_ExamLog.Answers = text2;
-			fenveVio_ExamLog.Score = this.totalScore;
-			fenveVio_ExamLog.AddTime = DateTime.Now.ToString(Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(856));
-			fenveVio_ExamLog.IsSubmit = true;
-			fenveVio_ExamLog.ElapsedTime = Comon.TestTimeleft.ToString();
-			fenveVio_ExamLog.TotalGoal = 100f;
-			SystemHelpLibrary.BLL.FENVEVIO_ExamLog fenveVio_ExamLog2 = new SystemHelpLibrary.BLL.FENVEVIO_ExamLog();
-			if (fenveVio_ExamLog2.CheckExistByExamName(fenveVio_ExamLog.Name))
+			examLog.ResIds = resIds;
+			examLog.Answers = answers;
+			examLog.Score = this.totalScore;
+			examLog.AddTime = DateTime.Now.ToString(Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(856));
+			examLog.IsSubmit = true;
+			examLog.ElapsedTime = Comon.TestTimeleft.ToString();
+			examLog.TotalGoal = 100f;
+			SystemHelpLibrary.BLL.FENVEVIO_ExamLog examLogBll = new SystemHelpLibrary.BLL.FENVEVIO_ExamLog();
+			if (examLogBll.CheckExistByExamName(examLog.Name))
 			{
-				fenveVio_ExamLog2.DeleteByExamName(fenveVio_ExamLog.Name);
+				examLogBll.DeleteByExamName(examLog.Name);
 			}
-			fenveVio_ExamLog2.Insert(fenveVio_ExamLog);
+			examLogBll.Insert(examLog);
 
             Close();
 		}
@@ -613,7 +613,7 @@ namespace VBExam
 
         private Label YesPB;
 
-		private PictureBox CloseLbl;
+		private PictureBox picTop;
 
 		private Label ScoreLbl;
 

@@ -331,9 +331,9 @@ namespace VBExam
         {
             // This expects a form named TipFrm to be open. The cast result is used without a null
             // check.
-            var frmLogon = (TipFrm)System.Windows.Forms.Application.OpenForms["TipFrm"];
-            var logFrm = new ShowHideEventHandler(frmLogon.ShowHide);
-            logFrm(true);
+            var tipFrm = (TipFrm)System.Windows.Forms.Application.OpenForms["TipFrm"];
+            var showHide = new ShowHideEventHandler(tipFrm.ShowHide);
+            showHide(true);
         }
 
         /// <summary>
@@ -370,14 +370,14 @@ namespace VBExam
             if (ckbIsTop.Checked)
             {
                this. TopMost = true;
-                var frmLogon = (TipFrm)System.Windows.Forms.Application.OpenForms["TipFrm"];
-                frmLogon.TopMost = true;
+                var tipFrm = (TipFrm)System.Windows.Forms.Application.OpenForms["TipFrm"];
+                tipFrm.TopMost = true;
             }
             else
             {
                 this.TopMost = false;
-                var frmLogon = (TipFrm)System.Windows.Forms.Application.OpenForms["TipFrm"];
-                frmLogon.TopMost = false;
+                var tipFrm = (TipFrm)System.Windows.Forms.Application.OpenForms["TipFrm"];
+                tipFrm.TopMost = false;
             }
                
         }
@@ -483,9 +483,9 @@ namespace VBExam
                        
                 }
                 this.Hide();
-                var frmWarning = (TipFrm)System.Windows.Forms.Application.OpenForms["TipFrm"];
-                frmWarning.isCloseFrm = StateOfFormClose.Hide;
-                frmWarning.Hide();
+                var tipFrm = (TipFrm)System.Windows.Forms.Application.OpenForms["TipFrm"];
+                tipFrm.isCloseFrm = StateOfFormClose.Hide;
+                tipFrm.Hide();
                 // An existing ChoiceFrm is shown again rather than creating a second one.
                 var frm = (ChoiceFrm)System.Windows.Forms.Application.OpenForms["ChoiceFrm"];
 

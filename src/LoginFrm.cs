@@ -16,7 +16,7 @@ namespace VBExam
     {
         private IContainer components;
 
-        private Panel frmPinpp;
+        private Panel pnlPsw;
 
         private PictureBox picOk;
 
@@ -34,7 +34,7 @@ namespace VBExam
 
         private bool fromBack;
 
-        private Timer foshefen;
+        private Timer unpackTimer;
 
         protected override void Dispose(bool disposing)
         {
@@ -44,7 +44,7 @@ namespace VBExam
             }
             if (disposing)
             {
-                this.foshefen.Dispose();
+                this.unpackTimer.Dispose();
             }
             base.Dispose(disposing);
         }
@@ -52,27 +52,27 @@ namespace VBExam
         private void InitializeComponent()
         {
             ComponentResourceManager resources = new ComponentResourceManager(typeof(LoginFrm));
-            this.frmPinpp = new Panel();
+            this.pnlPsw = new Panel();
             this.picOk = new PictureBox();
             this.txtPsw = new TextBox();
             this.labPsw = new Label();
             this.picQuit = new PictureBox();
             this.picQuit2 = new PictureBox();
             this.panel1 = new Panel();
-            this.frmPinpp.SuspendLayout();
+            this.pnlPsw.SuspendLayout();
             ((ISupportInitialize)(this.picOk)).BeginInit();
             ((ISupportInitialize)(this.picQuit)).BeginInit();
             ((ISupportInitialize)(this.picQuit2)).BeginInit();
             this.panel1.SuspendLayout();
             SuspendLayout();
-            this.frmPinpp.BackColor = Color.Transparent;
-            this.frmPinpp.Controls.Add(this.picOk);
-            this.frmPinpp.Controls.Add(this.txtPsw);
-            this.frmPinpp.Controls.Add(this.labPsw);
-            this.frmPinpp.Location = new Point(302, 179);
-            this.frmPinpp.Name = EncryptUtility.nIPqcTklnu(42);
-            this.frmPinpp.Size = new Size(243, 135);
-            this.frmPinpp.TabIndex = 0;
+            this.pnlPsw.BackColor = Color.Transparent;
+            this.pnlPsw.Controls.Add(this.picOk);
+            this.pnlPsw.Controls.Add(this.txtPsw);
+            this.pnlPsw.Controls.Add(this.labPsw);
+            this.pnlPsw.Location = new Point(302, 179);
+            this.pnlPsw.Name = EncryptUtility.nIPqcTklnu(42);
+            this.pnlPsw.Size = new Size(243, 135);
+            this.pnlPsw.TabIndex = 0;
             this.picOk.Cursor = Cursors.Hand;
             this.picOk.Image = Resources.GetOkImage();
             this.picOk.Location = new Point(7, 84);
@@ -125,7 +125,7 @@ namespace VBExam
             this.picQuit2.MouseDown += new MouseEventHandler(this.picQuit_MouseDown);
             this.picQuit2.MouseUp += new MouseEventHandler(this.picQuit_MouseUp);
             this.panel1.BackgroundImage = Resources.GetLoginPanelImage();
-            this.panel1.Controls.Add(this.frmPinpp);
+            this.panel1.Controls.Add(this.pnlPsw);
             this.panel1.Location = new Point(222, 58);
             this.panel1.Name = EncryptUtility.nIPqcTklnu(214);
             this.panel1.Size = new Size(735, 535);
@@ -143,8 +143,8 @@ namespace VBExam
             StartPosition = FormStartPosition.CenterScreen;
             Text = EncryptUtility.nIPqcTklnu(248);
             Load += new EventHandler(LoginFrm_Load);
-            this.frmPinpp.ResumeLayout(false);
-            this.frmPinpp.PerformLayout();
+            this.pnlPsw.ResumeLayout(false);
+            this.pnlPsw.PerformLayout();
             ((ISupportInitialize)(this.picOk)).EndInit();
             ((ISupportInitialize)(this.picQuit)).EndInit();
             ((ISupportInitialize)(this.picQuit2)).EndInit();
@@ -158,7 +158,7 @@ namespace VBExam
             // Paras is cleared before the caller's value arrives, so a failure part way through
             // still leaves a non-null string for the Load check.
             this.Paras = "";
-            foshefen = new Timer();
+            unpackTimer = new Timer();
             InitializeComponent();
             Comon.entryChoice = false;
             Comon.CurrentCourse.Sign = Sign;
@@ -185,8 +185,8 @@ namespace VBExam
             Comon.MainFrm = MainFrm;
             // The timer fires once shortly after Load, so the package unpacking runs after the
             // form has been shown rather than inside the constructor.
-            foshefen.Interval = 10;
-            foshefen.Tick += foshefen_Tick;
+            unpackTimer.Interval = 10;
+            unpackTimer.Tick += unpackTimer_Tick;
             SetStyle(ControlStyles.UserPaint, true);
             SetStyle(ControlStyles.AllPaintingInWmPaint, true);
             SetStyle(ControlStyles.DoubleBuffer, true);
@@ -197,10 +197,10 @@ namespace VBExam
             // This constructor sets none of the Comon fields, so it relies on them having been
             // filled by an earlier login.
             Paras = "";
-            foshefen = new Timer();
+            unpackTimer = new Timer();
             InitializeComponent();
             fromBack = bBack;
-            foshefen.Tick += foshefen_Tick;
+            unpackTimer.Tick += unpackTimer_Tick;
             SetStyle(ControlStyles.UserPaint, true);
             SetStyle(ControlStyles.AllPaintingInWmPaint, true);
             SetStyle(ControlStyles.DoubleBuffer, true);
@@ -208,7 +208,7 @@ namespace VBExam
 
         private void LoginFrm_Load(object sender, EventArgs e)
         {
-            foshefen.Start();
+            unpackTimer.Start();
             // A launch with unexpected Paras closes at once with Exit, which shows the main form
             // again; a return via the back constructor skips this check.
             if (Paras != EncryptUtility.nIPqcTklnu(280) && !fromBack)
@@ -277,11 +277,11 @@ namespace VBExam
             picOk.Image = Resources.GetOkImage();
         }
 
-        private void foshefen_Tick(object sender, EventArgs e)
+        private void unpackTimer_Tick(object sender, EventArgs e)
         {
             // Stopped first so the unpacking runs only once, even though the timer has a 10 ms
             // interval.
-            foshefen.Stop();
+            unpackTimer.Stop();
             // Deleting and recreating the folder first means no files from an earlier candidate
             // remain before the new package is unpacked into it.
             JFTUtility.FileManage.DirectoryDeleted(Comon.Volume + EncryptUtility.nIPqcTklnu(436));

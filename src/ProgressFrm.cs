@@ -169,20 +169,20 @@ namespace VBExam
           /// <summary>
           /// 判断是否有过修改
           /// </summary>
-        private bool IsModifyFile(string kaishi, string heizui) {
+        private bool IsModifyFile(string kaishi, string houzhui) {
             List<String> allfilelist = new List<string>();
             string mulu = AppDomain.CurrentDomain.BaseDirectory + "paper";
-            DirectoryInfo username = new DirectoryInfo(mulu);
+            DirectoryInfo directory = new DirectoryInfo(mulu);
             // GetFiles throws if the paper folder under the base directory does not exist.
-            FileInfo[] ff = username.GetFiles();
+            FileInfo[] ff = directory.GetFiles();
             foreach (FileInfo fj in ff)
             {
                 if (fj.Name.StartsWith(kaishi))
                 {
                     // Substring(2) drops the first two characters of the file name, which assumes
                     // every name starting with kaishi has at least two. The ".xml" extension is
-                    // then replaced by heizui.
-                    allfilelist.Add(fj.Name.Substring(2).Replace(".xml", heizui));
+                    // then replaced by houzhui.
+                    allfilelist.Add(fj.Name.Substring(2).Replace(".xml", houzhui));
                 }
             }
             foreach (string tname in allfilelist)

@@ -636,23 +636,23 @@ Hk0KDcZNdZAKOUUKIc.XkxOBB4WVBBGAvD9WA.nIPqcTklnu(4842), resourceCulture);
             return ((System.Drawing.Bitmap)(e));
         }
         
-        internal static System.Drawing.Bitmap lEHImF39bZ() {
-            object e = ResourceManager.GetObject("lEHImF39bZ", resourceCulture);
+        internal static System.Drawing.Bitmap GetButtonImage() {
+            object e = ResourceManager.GetObject("GetButtonImage", resourceCulture);
             return ((System.Drawing.Bitmap)(e));
         }
         
-        internal static System.Drawing.Bitmap vvSsETpis1() {
-            object e = ResourceManager.GetObject("vvSsETpis1", resourceCulture);
+        internal static System.Drawing.Bitmap GetCloseImage() {
+            object e = ResourceManager.GetObject("GetCloseImage", resourceCulture);
             return ((System.Drawing.Bitmap)(e));
         }
         
-        internal static System.Drawing.Bitmap EFXsnornwQ() {
-            object e = ResourceManager.GetObject("EFXsnornwQ", resourceCulture);
+        internal static System.Drawing.Bitmap GetTopImage() {
+            object e = ResourceManager.GetObject("GetTopImage", resourceCulture);
             return ((System.Drawing.Bitmap)(e));
         }
         
-        internal static System.Drawing.Bitmap h2wI5sbBxc() {
-            object e = ResourceManager.GetObject("h2wI5sbBxc", resourceCulture);
+        internal static System.Drawing.Bitmap GetResultBackgroundImage() {
+            object e = ResourceManager.GetObject("GetResultBackgroundImage", resourceCulture);
             return ((System.Drawing.Bitmap)(e));
         }
     }
